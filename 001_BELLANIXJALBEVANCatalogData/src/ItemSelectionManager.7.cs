@@ -4,11 +4,8 @@ using System.Text.RegularExpressions;
 
 namespace BELLANIX.JALBEVAN.CatalogData
 {
-    public class ItemSelectionManager
+    public partial class ItemSelectionManager
     {
-        private CatalogDataSet _tdsCatalog;
-        private ItemSelectionParameter _param;
-
         private void DetermineItemMatlSpec(ItemSelectionResult misr)
         {
             int DESIGN_TEMP_ALLOWCR = 593;
