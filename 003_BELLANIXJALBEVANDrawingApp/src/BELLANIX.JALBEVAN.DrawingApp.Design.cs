@@ -7,7 +7,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
-using BELLANIX.JALBEVAN.Forms;
 using BELLANIX.JALBEVAN.Common;
 
 namespace BELLANIX.JALBEVAN.DrawingApp

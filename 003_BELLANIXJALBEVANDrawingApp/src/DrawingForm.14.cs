@@ -124,9 +124,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             if (_bLoading) return;
 
             var inputValues = CollectInputValues();
-            // No selection is made when any input fails the check, including missing values and
-            // the CS total travel.
-            if (!CheckInputValues(inputValues, skipMissingCheck: false, checkCSTT: true)) return;
+            // No selection is made when any input fails the check.
+            if (!CheckInputValues(inputValues, false, true)) return;
 
             var isp = CreateSelectionParameter(inputValues);
 

@@ -11,14 +11,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Documents.Excel;
 using O2S.Components.PDFView4NET;
 using O2S.Components.PDF4NET.PDFFile;
-using BELLANIX.JALBEVAN.DataModel;
-using BELLANIX.JALBEVAN.DataModel.DCDModel;
-using BELLANIX.JALBEVAN.DataAccess;
-using BELLANIX.JALBEVAN.DataAccessDX;
-using BELLANIX.JALBEVAN.DataAccessDX.DCDModule;
 using BELLANIX.JALBEVAN.DrawingApp.Properties;
-using BELLANIX.JALBEVAN.BUS;
-using BELLANIX.JALBEVAN.UTILITY;
 
 
 namespace BELLANIX.JALBEVAN.DrawingApp

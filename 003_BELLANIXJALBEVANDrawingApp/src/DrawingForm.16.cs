@@ -4,19 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BELLANIX.JALBEVAN.Common.UserControl;
 using BELLANIX.JALBEVAN.DrawingApp;
-using BELLANIX.JALBEVAN.DrawingApp.Api;
-using BELLANIX.JALBEVAN.DrawingApp.ComboItems;
-using BELLANIX.JALBEVAN.DrawingApp.Controls;
-using BELLANIX.JALBEVAN.DrawingApp.Dao;
-using BELLANIX.JALBEVAN.DrawingApp.Dto;
-using BELLANIX.JALBEVAN.DrawingApp.Entities;
-using BELLANIX.JALBEVAN.DrawingApp.Libs;
 using BELLANIX.JALBEVAN.DrawingApp.Properties;
-using BELLANIX.JALBEVAN.Models.DataObject;
-using BELLANIX.JALBEVAN.Models.Static;
-using BELLANIX.JALBEVAN.ProjectDataApp;
 using Infragistics.Win.UltraWinGrid;
 
 namespace BELLANIX.JALBEVAN.DrawingApp

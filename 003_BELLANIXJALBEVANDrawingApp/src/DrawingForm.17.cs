@@ -3,13 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using BELLANIX.JALBEVAN;
-using BELLANIX.JALBEVAN.Catalog;
 using BELLANIX.JALBEVAN.CatalogData;
 using BELLANIX.JALBEVAN.Common;
-using BELLANIX.JALBEVAN.DrawingFile;
-using BELLANIX.JALBEVAN.Scheme;
-using BELLANIX.JALBEVAN.UI;
-using BELLANIX.JALBEVAN.Utility;
 
 using Infragistics.Documents.Excel;
 using Infragistics.Win;

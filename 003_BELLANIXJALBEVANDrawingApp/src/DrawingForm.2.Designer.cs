@@ -9,9 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
-using BELLANIX.JALBEVAN.Controls;
 using BELLANIX.JALBEVAN.ProjectData;
-using BELLANIX.JALBEVAN.Settings;
 
 namespace BELLANIX.JALBEVAN.DrawingApp
 {

@@ -14,6 +14,7 @@ using BELLANIX.JALBEVAN.Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace BELLANIX.JALBEVAN.DrawingApp
 {

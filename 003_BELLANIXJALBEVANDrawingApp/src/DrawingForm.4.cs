@@ -3,9 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Windows.Forms;
-using BELLANIX.JALBEVAN.Calculation;
-using BELLANIX.JALBEVAN.Catalog;
-using BELLANIX.JALBEVAN.ConnectionData;
 using BELLANIX.JALBEVAN.Common;
 using BELLANIX.JALBEVAN.ProjectData;
 

@@ -421,7 +421,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                     // the anchor (108, 100). The text is left-aligned from there and centred
                     // vertically on it.
                     var arrowPos = inpt1 + ((inpt2 - inpt1) / 2) + new System.Windows.Vector(item.ST, 0);
-                    if (item.Desc == this.InputKey_DimA)
+                    if (item.Desc == InputKey_DimA)
                     {
                         // An empty dimension box shows the letter as a placeholder, so the picture
                         // always labels both dimensions.
@@ -429,7 +429,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                         grbmp.DrawString(text, new Font("Arial", 16.4f), Brushes.Black, WPointToDPoint(arrowPos),
                             new StringFormat { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center });
                     }
-                    else if (item.Desc == this.InputKey_DimB)
+                    else if (item.Desc == InputKey_DimB)
                     {
                         string text = string.IsNullOrEmpty(this.uteDimB.Text) ? "B" : this.uteDimB.Text;
                         grbmp.DrawString(text,

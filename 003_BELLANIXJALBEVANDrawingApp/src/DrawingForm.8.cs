@@ -3,6 +3,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
     using Infragistics.Shared;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
+    using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinTabControl;
     using System;
     using System.Collections.Generic;

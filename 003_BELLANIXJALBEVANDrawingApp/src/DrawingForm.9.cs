@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
+using BELLANIX.JALBEVAN.CatalogData;
 
 namespace BELLANIX.JALBEVAN.DrawingApp
 {

@@ -15,14 +15,9 @@ using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 using BELLANIX.JALBEVAN.Common;
-using BELLANIX.JALBEVAN.Common.Class;
-using BELLANIX.JALBEVAN.Common.Controls;
-using BELLANIX.JALBEVAN.Common.Forms;
 using BELLANIX.JALBEVAN.ProjectData;
 
-using DataAccess = BELLANIX.JALBEVAN.Data.DataAccess;
 
-using GeneralDM = BELLANIX.JALBEVAN.Models.GeneralDataModel;
 
 // [2016.08.30] PSR-55 Support 배관 사양 입력 체계 개선 관련 수정
 using System.Data.SQLite;

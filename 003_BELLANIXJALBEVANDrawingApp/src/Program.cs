@@ -174,6 +174,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         private static void PrepareCatalog(SplashScreen ss)
         {
             string CatDataPath = Path.Combine(DataPath, "CatalogData.cdb");
+            Directory.CreateDirectory(DataPath);
 
             string CatUpdateLink = string.Empty;
 
