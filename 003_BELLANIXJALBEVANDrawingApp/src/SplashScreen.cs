@@ -22,7 +22,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         {
             lblStatus.Text = status;
             // No message loop pumps paint messages yet, so the window and its label (a window of
-            // its own) are painted here and now.
+            // its own) are painted here and now, once the window system has shown them.
+            Application.DoEvents();
             Refresh();
             lblStatus.Refresh();
         }
