@@ -124,7 +124,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 
             // This is the only page added. All later drawing goes to Pages[0].
             PDF4NET.PDFPage page1 = _pdfDocument.AddPage();
-            page1.Size = PDF4NET.PDFPageSize.A4;
+            // A3, as the batch PDF: the catalog coordinates are A3 points.
+            page1.Size = PDF4NET.PDFPageSize.A3;
             page1.Orientation = PDF4NET.PDFPageOrientation.Landscape;
 
             page1.Canvas.Clear();
@@ -156,8 +157,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 
                 // Scales the first template page so its width equals the page width, keeping its
                 // aspect ratio. Left is then 0 and the content is centred vertically. For example,
-                // on A4 landscape (842 points wide) a template 1191 wide gives a scale of about
-                // 0.707.
+                // on A3 landscape (1191 points wide) a template 1191 wide gives a scale of 1.
                 double multiple = page1.Width / ics[0].Width;
 
                 double l = ((page1.Width / 2) - ((multiple * ics[0].Width) / 2));

@@ -28,6 +28,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         {
             get
             {
+                // A host without an entry assembly (a test runner's domain) has the files in its base folder.
+                if (Assembly.GetEntryAssembly() == null) return AppDomain.CurrentDomain.BaseDirectory;
                 return Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location));
             }
         }

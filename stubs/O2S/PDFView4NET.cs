@@ -143,6 +143,9 @@ namespace O2S.Components.PDFView4NET
             using (PrintDocument printDocument = new PrintDocument())
             {
                 printDocument.PrinterSettings = printerSettings;
+                // Mono sizes the printed surface from the default page settings, once per job.
+                SizeF firstSize = GetPageSize(pageIndex);
+                printDocument.DefaultPageSettings.Landscape = firstSize.Width > firstSize.Height;
                 printDocument.QueryPageSettings += (sender, e) =>
                 {
                     SizeF size = GetPageSize(pageIndex);

@@ -131,7 +131,8 @@ INSERT INTO [PicDim] ([InstTypeCode], [Seq], [Desc], [Pt1x], [Pt1y], [Pt2x], [Pt
 ('RG-A',1,'L',40,20,40,110,0,10,5,0,0,0),
 ('UD-A',1,'A',20,100,140,100,90,10,5,0,0,0);
 
--- Where the border texts go on the drawing page.
+-- Where the border texts go on the drawing page (A3 landscape points from the top left; EW1-EW2
+-- and NS1-NS2 are the ends of the location plan's lines).
 INSERT INTO [BorderTextCoord] ([TextLabel], [X], [Y], [Rotation], [HAlign], [VAlign]) VALUES
 ('Project',40,60,0,'Left','Middle'),
 ('Owner',40,90,0,'Left','Middle'),
@@ -219,9 +220,17 @@ INSERT INTO [BorderTextCoord] ([TextLabel], [X], [Y], [Rotation], [HAlign], [VAl
 ('T2',920,150,0,'Left','Middle'),
 ('S1',920,180,0,'Left','Middle'),
 ('S2',920,210,0,'Left','Middle'),
-('EW1',920,240,0,'Left','Middle'),
-('EW2',920,270,0,'Left','Middle'),
-('NS1',920,300,0,'Left','Middle'),
-('NS2',920,330,0,'Left','Middle'),
+('EW1',960,420,0,'Left','Middle'),
+('EW2',1160,420,0,'Left','Middle'),
+('NS1',950,440,0,'Left','Middle'),
+('NS2',950,640,0,'Left','Middle'),
 ('InstTypeImg',1150,60,0,'Left','Middle'),
-('Message',40,780,0,'Left','Middle');
+('Message',40,780,0,'Left','Middle'),
+-- BOM rows (up to 4) and revision rows (up to 3).
+('No:1',40,670,0,'Left','Middle'), ('Desc:1',60,670,0,'Left','Middle'), ('ModelSize:1',260,670,0,'Left','Middle'), ('Len:1',400,670,0,'Left','Middle'), ('Matl:1',480,670,0,'Left','Middle'), ('Qty:1',600,670,0,'Left','Middle'), ('UnitWgt:1',660,670,0,'Left','Middle'), ('ItemWgt:1',740,670,0,'Left','Middle'), ('Rmk:1',820,670,0,'Left','Middle'),
+('No:2',40,685,0,'Left','Middle'), ('Desc:2',60,685,0,'Left','Middle'), ('ModelSize:2',260,685,0,'Left','Middle'), ('Len:2',400,685,0,'Left','Middle'), ('Matl:2',480,685,0,'Left','Middle'), ('Qty:2',600,685,0,'Left','Middle'), ('UnitWgt:2',660,685,0,'Left','Middle'), ('ItemWgt:2',740,685,0,'Left','Middle'), ('Rmk:2',820,685,0,'Left','Middle'),
+('No:3',40,700,0,'Left','Middle'), ('Desc:3',60,700,0,'Left','Middle'), ('ModelSize:3',260,700,0,'Left','Middle'), ('Len:3',400,700,0,'Left','Middle'), ('Matl:3',480,700,0,'Left','Middle'), ('Qty:3',600,700,0,'Left','Middle'), ('UnitWgt:3',660,700,0,'Left','Middle'), ('ItemWgt:3',740,700,0,'Left','Middle'), ('Rmk:3',820,700,0,'Left','Middle'),
+('No:4',40,715,0,'Left','Middle'), ('Desc:4',60,715,0,'Left','Middle'), ('ModelSize:4',260,715,0,'Left','Middle'), ('Len:4',400,715,0,'Left','Middle'), ('Matl:4',480,715,0,'Left','Middle'), ('Qty:4',600,715,0,'Left','Middle'), ('UnitWgt:4',660,715,0,'Left','Middle'), ('ItemWgt:4',740,715,0,'Left','Middle'), ('Rmk:4',820,715,0,'Left','Middle'),
+('RevNo:1',920,760,0,'Left','Middle'), ('RevDt:1',950,760,0,'Left','Middle'), ('RevDesc:1',1010,760,0,'Left','Middle'), ('Prepared:1',1080,760,0,'Left','Middle'), ('Checked:1',1110,760,0,'Left','Middle'), ('Approved:1',1140,760,0,'Left','Middle'),
+('RevNo:2',920,775,0,'Left','Middle'), ('RevDt:2',950,775,0,'Left','Middle'), ('RevDesc:2',1010,775,0,'Left','Middle'), ('Prepared:2',1080,775,0,'Left','Middle'), ('Checked:2',1110,775,0,'Left','Middle'), ('Approved:2',1140,775,0,'Left','Middle'),
+('RevNo:3',920,790,0,'Left','Middle'), ('RevDt:3',950,790,0,'Left','Middle'), ('RevDesc:3',1010,790,0,'Left','Middle'), ('Prepared:3',1080,790,0,'Left','Middle'), ('Checked:3',1110,790,0,'Left','Middle'), ('Approved:3',1140,790,0,'Left','Middle');
