@@ -60,7 +60,7 @@ namespace BELLANIX.JALBEVAN.Tests
 
         /// <summary>
         /// Starts the program as Program.Main does, on the UI thread and without its message loop:
-        /// the catalog (made by the catalog scripts when DataPath has none; no update server), the
+        /// the catalog (made anew by the catalog scripts; no update server), the
         /// last open projects, then the main window, shown.
         /// </summary>
         public static MainForm Start()
@@ -68,8 +68,8 @@ namespace BELLANIX.JALBEVAN.Tests
             Close();
             Directory.CreateDirectory(DataPath);
             string catalog = Path.Combine(DataPath, "CatalogData.cdb");
-            if (!File.Exists(catalog))
-                new UpdatableCatalogDataSet(catalog, true).Dispose();
+            File.Delete(catalog);
+            new UpdatableCatalogDataSet(catalog, true).Dispose();
             var settings = (ApplicationSettingsBase)_app.GetType("BELLANIX.JALBEVAN.DrawingApp.Properties.Settings").GetProperty("Default").GetValue(null);
             settings["CatalogDataUpdateURL"] = "";
             using (var splash = (Form)Activator.CreateInstance(_app.GetType("BELLANIX.JALBEVAN.DrawingApp.SplashScreen"), true))
