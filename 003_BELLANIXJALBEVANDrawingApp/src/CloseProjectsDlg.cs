@@ -81,12 +81,17 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 return;
             }
 
-            foreach (string dbFileName in closed)
+            // A window cannot be closed while this modal dialog is up (Mono refuses it), so the
+            // windows close once the dialog has gone, each before its project leaves the open
+            // projects, since their FormClosed handlers still look the project up.
+            Program.AppMainForm.BeginInvoke((MethodInvoker)delegate
             {
-                // The windows close first, since their FormClosed handlers still look the project up.
-                CloseProjectForms(GetProjectNo(dbFileName));
-                Program.Projects.Remove(dbFileName);
-            }
+                foreach (string dbFileName in closed)
+                {
+                    CloseProjectForms(GetProjectNo(dbFileName));
+                    Program.Projects.Remove(dbFileName);
+                }
+            });
             UserSettings.RemoveLastOpenProjects(closed);
 
             DialogResult = DialogResult.OK;

@@ -278,11 +278,13 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 var dtNew = new ProjectDataSet.DrawingDataTable();
                 drDrawing = dtNew.NewDrawingRow();
                 // A new tag takes TagID -1 (the project gives it its own serial); a new drawing
-                // starts at revision sequence 1 with DN size types, as the drawing form's Add does.
+                // starts at revision sequence 1 with DN size types and no sizes, as the drawing form's Add does.
                 drDrawing.TagID = -1;
                 drDrawing.RevSeqNo = 1;
                 drDrawing.PipeSizeType = "DN";
                 drDrawing.DummyPipeSizeType = "DN";
+                drDrawing.PipeSize = string.Empty;
+                drDrawing.DummyPipeSize = string.Empty;
             }
 
             foreach (string columnName in columnNames)

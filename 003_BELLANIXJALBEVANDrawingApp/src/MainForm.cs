@@ -1200,6 +1200,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                     }
                     else
                     {
+                        ucbeProjectList.Value = null;
                         _dsDrawing.Clear();
                     }
                 }

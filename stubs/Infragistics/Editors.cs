@@ -64,7 +64,7 @@ namespace Infragistics.Win.UltraWinEditors
             _right = right;
             _rightReserve = rightReserve;
             _click = click;
-            owner.Resize += delegate { Arrange(); };
+            owner.SizeChanged += delegate { Arrange(); };
         }
 
         protected override void InsertItem(int index, EditorButton item)
@@ -394,6 +394,8 @@ namespace Infragistics.Win.UltraWinEditors
         {
             if (Equals(value, _value)) { return; }
             _value = value;
+            // Checked first, so that handlers of ValueChanged read the new item's Text.
+            ShowValue();
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 

@@ -54,7 +54,8 @@ namespace Infragistics.Win.UltraWinGrid
         public HeaderCheckBoxSynchronization CheckBoxSynchronization { get; set; }
     }
 
-    /// <summary>Card-view placement of a column; layout only, kept and not applied except the cell height.</summary>
+    /// <summary>Card-view placement of a column; in a column layout the columns at one OriginX share a cell,
+    /// one under another by OriginY, each as tall as its PreferredCellSize; the rest is kept only.</summary>
     public class RowLayoutColumnInfo
     {
         public int OriginX { get; set; }
@@ -405,6 +406,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridBand
     {
         private bool _colHeadersVisible = true;
+        private RowLayoutStyle _rowLayoutStyle;
 
         internal UltraGridBand(UltraGridLayout layout, string key, DataTable table, UltraGridBand parentBand, DataRelation relation)
         {
@@ -432,7 +434,11 @@ namespace Infragistics.Win.UltraWinGrid
         public SortedColumnsCollection SortedColumns { get; private set; }
         public SummariesCollection Summaries { get; } = new SummariesCollection();
         public UltraGridOverride Override { get; } = new UltraGridOverride();
-        public RowLayoutStyle RowLayoutStyle { get; set; }
+        public RowLayoutStyle RowLayoutStyle
+        {
+            get { return _rowLayoutStyle; }
+            set { _rowLayoutStyle = value; Layout.OnLayoutChanged(); }
+        }
 
         /// <summary>Child rows are always shown under their parent, so this is kept only.</summary>
         public bool Expandable { get; set; }

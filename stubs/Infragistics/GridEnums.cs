@@ -53,7 +53,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum RowFilterMode { AllRowsInBand }
 
-    public enum RowLayoutStyle { ColumnLayout }
+    public enum RowLayoutStyle { None, ColumnLayout }
 
     public enum RowSelectorHeaderStyle { SeparateElement }
 

@@ -1,0 +1,361 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BELLANIX.JALBEVAN.CatalogData;
+using BELLANIX.JALBEVAN.Common;
+using BELLANIX.JALBEVAN.DrawingApp;
+using BELLANIX.JALBEVAN.ProjectData;
+using ClosedXML.Excel;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using Xunit;
+
+namespace BELLANIX.JALBEVAN.Tests
+{
+    // The Data tools' windows on a project with several drawings, opened from MainForm's tools.
+    // The project P-11 holds T-01 (VS-A, revisions 0 and 1), T-02 (CS-A), T-03 (SN-A, never
+    // selected) and T-04 (CS-A with a negative load), each but T-03 saved with its selection.
+    public class ListWindowJobTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "ListWindowJobTests-" + Guid.NewGuid().ToString("N"));
+        private readonly string _db;
+        private MainForm _main;
+
+        public ListWindowJobTests()
+        {
+            _db = Path.Combine(_folder, "P-11", "P-11.udasproj");
+            Directory.CreateDirectory(Path.GetDirectoryName(_db));
+            var ds = new ProjectDataSet(_db);
+            var p = ds.Project.NewProjectRow();
+            p.ProjectSerialNo = 1;
+            p.ProjectNo = "P-11";
+            p.ProjectName = "Plant"; p.Owner = ""; p.Contractor = "";
+            p.LoadUnit = "kgf"; p.LengthUnit = "mm"; p.TemperatureUnit = "Celsius"; p.PressureUnit = "bar"; p.ItemWeightUnit = "kg";
+            p.EWDir = "+X/-X"; p.NSDir = "+Y/-Y"; p.UDDir = "+Z/-Z";
+            p.DefaultLoadType = "Hot Load";
+            p.PermissibleAngleAccessor = 4m;
+            p.MaxRodLength = "2000mm";
+            ds.AddProject(p);
+            foreach (var spec in new[] { "A106 Gr.B", "A335 P11" })
+            {
+                var matl = ds.PipeMatl.NewPipeMatlRow();
+                matl.MatlSpec = spec;
+                matl.MatlType = spec == "A106 Gr.B" ? "C" : "A";
+                ds.AddPipeMatl(matl);
+            }
+            long t01 = AddDrawing(ds, "T-01", -1, 1, "0", "VS-A", 500m, 1);
+            AddDrawing(ds, "T-01", t01, 2, "1", "VS-A", 600m, 1);
+            AddDrawing(ds, "T-02", -1, 1, "0", "CS-A", 1000m, 2);
+            AddDrawing(ds, "T-03", -1, 1, "0", "SN-A", 800m, 1, select: false);
+            AddDrawing(ds, "T-04", -1, 1, "0", "CS-A", -5m, 1, select: false);
+            Directory.CreateDirectory(App.DataPath);
+            UserSettings.AddLastOpenProject(_db);
+        }
+
+        public void Dispose()
+        {
+            App.Run(App.Close);
+            SQLiteConnection.ClearAllPools();
+            try { Directory.Delete(_folder, true); } catch (IOException) { }
+        }
+
+        private static CatalogDataSet _catalog;
+
+        // A drawing as the drawing form saves it, with the item selection result of its inputs.
+        private static long AddDrawing(ProjectDataSet ds, string tagNo, long tagID, long revSeqNo, string revNo, string instType, decimal load, long setQty, bool select = true)
+        {
+            var dr = ds.Drawing.NewDrawingRow();
+            dr.TagID = tagID; dr.RevSeqNo = revSeqNo; dr.TagNo = tagNo; dr.RevNo = revNo;
+            dr.LoadUnit = "kgf"; dr.LengthUnit = "mm"; dr.TemperatureUnit = "Celsius"; dr.PressureUnit = "bar"; dr.ItemWeightUnit = "kg";
+            dr.PipeSizeType = "DN"; dr.PipeSize = "100"; dr.OutDiameterAccessor = 114.3m; dr.PipeMatlSpec = "A106 Gr.B"; dr.PipeMatlType = "C";
+            dr.ElevationLooking = "-"; dr.PrintLocationYN = "N";
+            dr.DgnTempAccessor = 300m; dr.DgnLoadDownAccessor = load; dr.ThmlMoveUpAccessor = 20m; dr.InstTypeNo = instType;
+            dr.VSVarReqAccessor = 25m; dr.DimensionAAccessor = 1000m; dr.Elevation1Accessor = 1500m; dr.SetQty = setQty;
+            // The drawing form saves each empty text field as an empty string.
+            foreach (System.Data.DataColumn c in dr.Table.Columns)
+                if (c.DataType == typeof(string) && dr.IsNull(c)) dr[c] = "";
+            var bom = new ProjectDataSet.BOMDataTable();
+            if (select)
+            {
+                if (_catalog == null)
+                {
+                    string path = Path.Combine(App.DataPath, "CatalogData.cdb");
+                    if (!File.Exists(path)) { Directory.CreateDirectory(App.DataPath); new UpdatableCatalogDataSet(path, true).Dispose(); }
+                    _catalog = new CatalogDataSet(path);
+                    _catalog.FillData();
+                }
+                var ism = new ItemSelectionManager(_catalog, "+X/-X", "+Y/-Y", "+Z/-Z", 4m, 2000m);
+                ism.SetInstTypeAndUnitsAndParameter(instType, "kgf", "mm", "Celsius", "kg", new ItemSelectionParameter
+                {
+                    InstTypeCode = instType, PipeSizeCode = "100", PipeSize = "100", PipeOD = 114.3m, PipeMatlType = MaterialType.C, DgnTemp = 300m,
+                    LoadType = LoadType.HOT_LOAD, DgnLoad = new GeoVector { D = load }, ThmlMvt = new GeoVector { U = 20m }, VSVarReq = 25m, DimA = 1000m, EL1 = 1500m,
+                });
+                var isr = ism.SelectBestItem(false);
+                dr.VSSeries = isr.VSSeries ?? ""; dr.VSSizeNo = Value.ToString(isr.VSSizeNo); dr.HotLoadAccessor = isr.HotLoad; dr.ColdLoadAccessor = isr.ColdLoad;
+                foreach (var bi in isr.BOMItems)
+                {
+                    var b = bom.NewBOMRow();
+                    b.PartNo = bi.PartNo; b.Desc = bi.Desc ?? ""; b.ModelCode = bi.ModelCode; b.Size = bi.Size; b.MatlSpec = bi.MatlSpec ?? "";
+                    b.QtyAccessor = bi.Qty; b.UnitWgtAccessor = bi.UnitWgt; b.TotalWgtHolderAccessor = bi.Qty * bi.UnitWgt; b.Status = bi.Status;
+                    bom.AddBOMRow(b);
+                }
+            }
+            ds.AddDrawing(dr, bom, new ProjectDataSet.DimDataTable());
+            return ds.LastInsertRowID;
+        }
+
+        // Starts the program with P-11 chosen in the project explorer.
+        private void Start()
+        {
+            _main = App.Start();
+            App.Field<UltraComboEditor>(_main, "ucbeProjectList").Value = _db;
+        }
+
+        // Clicks a MainForm tool and returns the window of that type it shows.
+        private T Tool<T>(string key) where T : Form
+        {
+            var utm = App.Field<UltraToolbarsManager>(_main, "utmMain");
+            App.Call(_main, "utmMain_ToolClick", utm, new ToolClickEventArgs(utm.Tools.First(t => t.Key == key)));
+            Application.DoEvents();
+            return _main.MdiChildren.OfType<T>().Single();
+        }
+
+        private static void ListTool(Form form, string key)
+        {
+            var utm = App.Field<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+            App.Call(form, "ultraToolbarsManager1_ToolClick", utm, new ToolClickEventArgs(utm.Tools.First(t => t.Key == key)));
+        }
+
+        // Answers a file dialog as a user does: types the name, then Save or Open.
+        private static Action<Form> FileDialog(string fileName)
+        {
+            return form =>
+            {
+                var dlg = (FileDialog)form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                if (fileName != null)
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dlg)).Text = fileName;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dlg)).PerformClick();
+            };
+        }
+
+        private static UltraGridRow Row(UltraGrid grid, string tagNo)
+        {
+            return grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.GetCellValue("TagNo") == tagNo);
+        }
+
+        private static string[] Tags(UltraGrid grid)
+        {
+            return grid.Rows.Cast<UltraGridRow>().Select(r => r.GetCellValue("TagNo") + "/" + r.GetCellValue("RevNo")).ToArray();
+        }
+
+        private string ProjectFolder(string sub)
+        {
+            return Path.Combine(Path.GetDirectoryName(_db), sub);
+        }
+
+        [Fact]
+        public void DrawingList_OpensOnce_ShowsLatestOrAllRevisions_AndTheHeaderBoxChecksEveryRow()
+        {
+            App.Run(() =>
+            {
+                Start();
+                var list = Tool<DrawingListForm>("Data_DrawingList");
+                Assert.Same(list, Tool<DrawingListForm>("Data_DrawingList"));
+                Assert.Equal("Drawing List [P-11]", list.Text);
+                var grid = App.Field<UltraGrid>(list, "ugDrawingList");
+                Assert.Equal(new[] { "T-01/1", "T-02/0", "T-03/0", "T-04/0" }, Tags(grid));
+                // The stored "DN" and "100" show as one value-list entry.
+                Assert.Equal("DN|100", Row(grid, "T-02").GetCellValue("PipeSize"));
+
+                ListTool(list, "Refresh_All");
+                Assert.Equal(new[] { "T-01/0", "T-01/1", "T-02/0", "T-03/0", "T-04/0" }, Tags(grid));
+                App.Field<UltraDropDownButton>(list, "uddbtnRefresh").PerformClick();
+                Assert.Equal(4, grid.Rows.Count);
+
+                App.Call(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+                Assert.All(grid.Rows.Cast<UltraGridRow>(), r => Assert.True((bool)r.GetCellValue("Check")));
+                App.Close();
+            });
+        }
+
+        [Fact]
+        public void BatchSelection_SelectsAndSavesEachCheckedRow_WithProgress_AndMarksAndLogsABadRow()
+        {
+            App.Run(() =>
+            {
+                Start();
+                var list = Tool<DrawingListForm>("Data_DrawingList");
+                var grid = App.Field<UltraGrid>(list, "ugDrawingList");
+                foreach (var tag in new[] { "T-03", "T-04" })
+                    Row(grid, tag).Cells["Check"].Value = true;
+                bool progressShown = false;
+                var timer = new Timer { Interval = 1 };
+                timer.Tick += (s, e) => progressShown |= Application.OpenForms.OfType<ProgressDlg>().Any(f => f.Visible);
+                timer.Start();
+                // Opening the log afterwards fails under Mono (no shell opens a document); the
+                // program's ThreadException handler shows that.
+                var opening = Record.Exception(() => App.Field<UltraButton>(list, "ubtnBatchSelection").PerformClick());
+                timer.Dispose();
+
+                Assert.True(opening == null || opening is System.ComponentModel.Win32Exception);
+
+                Assert.True(progressShown);
+                var ds = App.Projects[_db].ProjectDataSet;
+                long t03 = ds.GetDrawing().Single(r => r.TagNo == "T-03").TagSerialNo;
+                var t04 = ds.GetDrawing().Single(r => r.TagNo == "T-04");
+                Assert.Equal(new[] { "SNH" }, ds.GetBOMByTagSerialNo(t03).Select(b => b.ModelCode).ToArray());
+                Assert.Empty(ds.GetBOMByTagSerialNo(t04.TagSerialNo));
+                Assert.Contains("T-04", File.ReadAllText(Path.Combine(ProjectFolder("Log"), "BatchSelection.log")));
+                App.Close();
+            });
+        }
+
+        [Fact]
+        public void BatchPdf_WritesAFilePerCheckedRow_AndCombinedPdf_OnePagePerRow()
+        {
+            App.Run(() =>
+            {
+                Start();
+                var list = Tool<DrawingListForm>("Data_DrawingList");
+                var grid = App.Field<UltraGrid>(list, "ugDrawingList");
+                Row(grid, "T-01").Cells["Check"].Value = true;
+                Row(grid, "T-02").Cells["Check"].Value = true;
+                App.Field<UltraDropDownButton>(list, "uddbtnBatchPDF").PerformClick();
+                Assert.Equal(new[] { "T-01_1.pdf", "T-02_0.pdf" }, Directory.GetFiles(ProjectFolder("PDF")).Select(Path.GetFileName).OrderBy(f => f).ToArray());
+
+                Row(grid, "T-01").Cells["Check"].Value = true;
+                Row(grid, "T-02").Cells["Check"].Value = true;
+                Row(grid, "T-03").Cells["Check"].Value = true;
+                App.Answering(() => ListTool(list, "BatchPDF_Combine"), DialogResult.OK, FileDialog(null));
+                using (var pdf = PdfSharp.Pdf.IO.PdfReader.Open(Path.Combine(ProjectFolder("PDF"), "Plant_CombinedPDF.pdf"), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
+                {
+                    Assert.Equal(3, pdf.PageCount);
+                    Assert.Equal(new[] { "T-01_1", "T-02_0", "T-03_0" }, pdf.Outlines.Select(o => o.Title).ToArray());
+                }
+                App.Close();
+            });
+        }
+
+        [Fact]
+        public void DrawingExport_HidesTheCodesColumns_AndItsImportWithAnEditedCellAndANewRow_Saves()
+        {
+            App.Run(() =>
+            {
+                Start();
+                var list = Tool<DrawingListForm>("Data_DrawingList");
+                var grid = App.Field<UltraGrid>(list, "ugDrawingList");
+                Row(grid, "T-02").Cells["Check"].Value = true;
+                App.Answering(() => { App.Field<UltraButton>(list, "ubtnExportExcel").PerformClick(); Application.DoEvents(); }, DialogResult.OK, FileDialog(null));
+                string file = Directory.GetFiles(ProjectFolder("Export")).Single();
+                Assert.Matches(@"P-11-Drawing-\d{14}\.xlsx$", file);
+
+                using (var book = new XLWorkbook(file))
+                {
+                    var sheet = book.Worksheet(1);
+                    Assert.Equal(new[] { 1, 2, 18, 53 }, sheet.ColumnsUsed().Where(c => c.IsHidden).Select(c => c.ColumnNumber()).ToArray());
+                    Assert.Equal(2, sheet.LastRowUsed().RowNumber());
+                    int title = sheet.Row(1).CellsUsed().Single(c => c.GetString() == "Title").Address.ColumnNumber;
+                    int tagId = sheet.Row(1).CellsUsed().Single(c => c.GetString() == "TagID").Address.ColumnNumber;
+                    sheet.Cell(2, title).Value = "Edited";
+                    sheet.Row(2).CopyTo(sheet.Row(3));
+                    sheet.Cell(3, tagId).Value = Blank.Value;
+                    sheet.Cell(3, sheet.Row(1).CellsUsed().Single(c => c.GetString() == "TagNo").Address.ColumnNumber).Value = "T-05";
+                    book.Save();
+                }
+
+                string[] statuses = null;
+                App.Answering(() => App.Field<UltraButton>(list, "ubtnImportExcel").PerformClick(), DialogResult.OK, FileDialog(file), dlg =>
+                {
+                    statuses = App.Field<UltraGrid>(dlg, "ugPreview").Rows.Cast<UltraGridRow>().Select(r => (string)r.GetCellValue("ImportStatus")).ToArray();
+                    App.Field<UltraButton>(dlg, "ubtnImport").PerformClick();
+                });
+                Assert.Equal(new[] { "Update", "Add" }, statuses);
+                var drawings = App.Projects[_db].ProjectDataSet.GetDrawing();
+                Assert.Equal("Edited", drawings.Single(r => r.TagNo == "T-02").Title);
+                Assert.Equal("CS-A", drawings.Single(r => r.TagNo == "T-05").InstTypeNo);
+                Assert.Contains("T-05/0", Tags(grid));
+                App.Close();
+            });
+        }
+
+        [Fact]
+        public void BomList_ShowsTheBomOfEachLatestRevision_RefreshesAndExports()
+        {
+            App.Run(() =>
+            {
+                Start();
+                var bomList = Tool<BOMListForm>("Data_BOMList");
+                Assert.Same(bomList, Tool<BOMListForm>("Data_BOMList"));
+                Assert.Equal("BOM List [P-11]", bomList.Text);
+                var grid = App.Field<UltraGrid>(bomList, "ugBOMList");
+                Assert.Equal(new[] { "T-01/1/VSL", "T-01/1/RDFT", "T-02/0/CSV" },
+                    grid.Rows.Cast<UltraGridRow>().Select(r => r.GetCellValue("TagNo") + "/" + r.GetCellValue("RevNo") + "/" + r.GetCellValue("ModelCode")).ToArray());
+
+                var ds = App.Projects[_db].ProjectDataSet;
+                ds.RemoveDrawingByTagSerialNo(ds.GetDrawing().Single(r => r.TagNo == "T-02").TagSerialNo);
+                App.Field<UltraButton>(bomList, "ubtnRefresh").PerformClick();
+                Assert.Equal(2, grid.Rows.Count);
+
+                App.Answering(() => { App.Field<UltraButton>(bomList, "ubtnExportExcel").PerformClick(); Application.DoEvents(); }, DialogResult.OK, FileDialog(null));
+                string file = Directory.GetFiles(ProjectFolder("Export")).Single();
+                Assert.Matches(@"P-11-BOM List-\d{14}\.xlsx$", file);
+                using (var book = new XLWorkbook(file))
+                    Assert.Equal(3, book.Worksheet(1).LastRowUsed().RowNumber());
+                App.Close();
+            });
+        }
+
+        [Fact]
+        public void BomSummary_TotalsTheLatestRevisions_RefreshesAndExports()
+        {
+            App.Run(() =>
+            {
+                Start();
+                var summary = Tool<BOMSummaryForm>("Data_BOMSummary");
+                Assert.Same(summary, Tool<BOMSummaryForm>("Data_BOMSummary"));
+                var grid = App.Field<UltraGrid>(summary, "ugBOMSummary");
+                Assert.Equal(4, grid.Rows.Count);
+                App.Field<UltraButton>(summary, "ubtnRefresh").PerformClick();
+                Assert.Equal(4, grid.Rows.Count);
+
+                App.Answering(() => { App.Field<UltraButton>(summary, "ubtnExportExcel").PerformClick(); Application.DoEvents(); }, DialogResult.OK, FileDialog(null));
+                string file = Directory.GetFiles(ProjectFolder("Export")).Single();
+                Assert.Matches(@"P-11-BOM Summary-\d{14}\.xlsx$", file);
+                using (var book = new XLWorkbook(file))
+                    Assert.Equal(5, book.Worksheet(1).LastRowUsed().RowNumber());
+                App.Close();
+            });
+        }
+
+        [Fact]
+        public void ProjectSettingEdit_RetitlesTheOpenListWindows()
+        {
+            App.Run(() =>
+            {
+                Start();
+                var forms = new Form[] { Tool<DrawingListForm>("Data_DrawingList"), Tool<BOMListForm>("Data_BOMList"), Tool<BOMSummaryForm>("Data_BOMSummary") };
+                App.Answering(() => Tool<DrawingListForm>("Project_Edit"), DialogResult.OK, dlg =>
+                {
+                    // Mono may pump this tick while the dialog is still being shown, before its
+                    // modal loop; a click then would close it too early.
+                    var later = new Timer { Interval = 300 };
+                    later.Tick += (s, e) =>
+                    {
+                        later.Dispose();
+                        App.Field<UltraTextEditor>(dlg, "uteProjectNo").Text = "P-11A";
+                        App.Field<UltraButton>(dlg, "ubtnSaveAndClose").PerformClick();
+                    };
+                    later.Start();
+                });
+                Assert.Equal(new[] { "Drawing List [P-11A]", "BOM List [P-11A]", "BOM Summary [P-11A]" }, forms.Select(f => f.Text).ToArray());
+                App.Close();
+            });
+        }
+    }
+}
