@@ -92,12 +92,12 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         {
             return new GeoVector
             {
-                U = Value.ToDecimal(this.uteThmlMvt_U.Tag == null ? this.uteThmlMvt_U.Value : this.uteThmlMvt_U.Tag),
-                D = Value.ToDecimal(this.uteThmlMvt_D.Tag == null ? this.uteThmlMvt_D.Value : this.uteThmlMvt_D.Tag),
-                S = Value.ToDecimal(this.uteThmlMvt_S.Tag == null ? this.uteThmlMvt_S.Value : this.uteThmlMvt_S.Tag),
-                N = Value.ToDecimal(this.uteThmlMvt_N.Tag == null ? this.uteThmlMvt_N.Value : this.uteThmlMvt_N.Tag),
-                W = Value.ToDecimal(this.uteThmlMvt_W.Tag == null ? this.uteThmlMvt_W.Value : this.uteThmlMvt_W.Tag),
-                E = Value.ToDecimal(this.uteThmlMvt_E.Tag == null ? this.uteThmlMvt_E.Value : this.uteThmlMvt_E.Tag),
+                U = Value.ToDecimal(this.uteMaxMvt_U.Tag == null ? this.uteMaxMvt_U.Value : this.uteMaxMvt_U.Tag),
+                D = Value.ToDecimal(this.uteMaxMvt_D.Tag == null ? this.uteMaxMvt_D.Value : this.uteMaxMvt_D.Tag),
+                S = Value.ToDecimal(this.uteMaxMvt_S.Tag == null ? this.uteMaxMvt_S.Value : this.uteMaxMvt_S.Tag),
+                N = Value.ToDecimal(this.uteMaxMvt_N.Tag == null ? this.uteMaxMvt_N.Value : this.uteMaxMvt_N.Tag),
+                W = Value.ToDecimal(this.uteMaxMvt_W.Tag == null ? this.uteMaxMvt_W.Value : this.uteMaxMvt_W.Tag),
+                E = Value.ToDecimal(this.uteMaxMvt_E.Tag == null ? this.uteMaxMvt_E.Value : this.uteMaxMvt_E.Tag),
             };
         }
         /// <summary>

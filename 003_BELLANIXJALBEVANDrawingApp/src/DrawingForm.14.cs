@@ -145,7 +145,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             var itemWeightUnit = uopsItemWeightUnit.Value.ToString();
             ism.SetInstTypeAndUnitsAndParameter(instType, loadUnit, lengthUnit, temperatureUnit, itemWeightUnit, isp);
 
-            ism.SelectBestItem(false);
+            UpdateResultControls(ism.SelectBestItem(false));
         }
 
         #endregion

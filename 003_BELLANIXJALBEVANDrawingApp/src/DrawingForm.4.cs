@@ -362,7 +362,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 				// project's open-form table under the serial of the revision it was opened with,
 				// because after this save it represents the new revision. If the serial part does
 				// not parse, key 0 is removed.
-				string[] strTagSerial = this.Tag.ToString().Split('/');
+				string[] strTagSerial = System.Text.RegularExpressions.Regex.Split(this.Tag.ToString(), "/(?=[^/]*$)");
 				if (strTagSerial.Length == 2) {
 					string strDBFileName = strTagSerial[0];
 					string strTagSerialNo = strTagSerial[1];
@@ -404,6 +404,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 				// For a brand-new drawing, the tag ID is set to its first serial. A later revision
 				// saves under this TagID.
 				_lTagID = _lTagSerialNo;
+				_lRevSeqNo = drParam.RevSeqNo;
 			//Edit
 			} else if (_strMode == "Edit") {
 				// In Edit mode, drParam is the stored row itself, already modified by

@@ -32,9 +32,10 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         /// </summary>
         private void FillDrawing(ProjectDataSet.DrawingRow drDrawing)
         {
-            // Tag identity and revision are copied only in Edit mode. In any other mode the row is
-            // used only as a source of values, so the new drawing keeps its own tag and revision.
-            if (this._strMode == "Edit")
+            // Tag identity and revision are copied only in Edit and View mode. In any other mode
+            // the row is used only as a source of values, so the new drawing keeps its own tag and
+            // revision.
+            if (this._strMode == "Edit" || this._strMode == "View")
             {
                 this._lTagID = drDrawing.TagID;
                 this.uteTagNo.Text = drDrawing.TagNo;

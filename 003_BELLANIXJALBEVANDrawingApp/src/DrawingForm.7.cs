@@ -238,9 +238,10 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 // The series combo is flagged only while the picked row is copied in, so setting
                 // Series does not run a best-item selection from its ValueChanged handler. The
                 // size combo is not flagged, and its Value assignment goes through its own
-                // handler.
+                // handler; it is cleared first so that this happens for an unchanged size too.
                 this.ucbeVSSeries.Tag = true;
                 this.ucbeVSSeries.Value = row.GetCellValue("Series");
+                this.ucbeVSSizeNo.Value = null;
                 this.ucbeVSSizeNo.Value = row.GetCellValue("SizeNo");
             }
             finally
@@ -451,9 +452,11 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 // The total travel combo is flagged only while the picked row is copied in, so
                 // setting TotalTrvl does not run a best-item selection from its ValueChanged
                 // handler. The size combo is not flagged, and its Value assignment goes through
-                // its own handler.
+                // its own handler; it is cleared first so that this happens for an unchanged size
+                // too.
                 this.ucbCSTotalTravel.Tag = true;
                 this.ucbCSTotalTravel.Value = row.GetCellValue("TotalTrvl");
+                this.ucbeCSSizeNo.Value = null;
                 this.ucbeCSSizeNo.Value = row.GetCellValue("SizeNo");
             }
             finally

@@ -872,7 +872,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             {
                 // Tag is expected as "projectKey/serialNo". Any other shape leaves the registry
                 // unchanged.
-                string[] strArray = base.Tag.ToString().Split(new char[] { '/' });
+                string[] strArray = System.Text.RegularExpressions.Regex.Split(base.Tag.ToString(), "/(?=[^/]*$)");
                 if (strArray.Length == 2)
                 {
                     string key = strArray[0];
