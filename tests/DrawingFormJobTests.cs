@@ -184,6 +184,11 @@ namespace BELLANIX.JALBEVAN.Tests
                 Assert.Equal(new[] { "VSM", "5", "500", "600" }, new[] { Text(f, "ucbeVSSeries"), Text(f, "ucbeVSSizeNo"), Text(f, "uteHotLoad"), Text(f, "uteColdLoad") });
                 Assert.Equal("Drawing has been saved successfully.", Click(f, "ubtnSave").Single());
                 Assert.Equal("P-9/VS-1/0", f.Text);
+                // The BOM grid's footer: the weights' total in the weight format, with its unit.
+                Application.DoEvents();
+                var bomView = (DataGridView)App.Field<UltraGrid>(f, "ugBOM");
+                var foot = bomView.Rows[bomView.RowCount - 1];
+                Assert.Equal(new object[] { "Total : ", "36.7", "kg" }, new[] { foot.Cells["UnitWgt"].Value, foot.Cells["TotalWgtHolder"].Value, foot.Cells["Remark"].Value });
 
                 // CS and a strut: the type chosen in the combo.
                 foreach (var input in new[] { new object[] { "CS-1", "CS-A", "1000", "40", "" }, new object[] { "SN-1", "SN-A", "800", "20", "600" } })

@@ -198,12 +198,8 @@ namespace BELLANIX.JALBEVAN.Tests
                 var timer = new Timer { Interval = 1 };
                 timer.Tick += (s, e) => progressShown |= Application.OpenForms.OfType<ProgressDlg>().Any(f => f.Visible);
                 timer.Start();
-                // Opening the log afterwards fails under Mono (no shell opens a document); the
-                // program's ThreadException handler shows that.
-                var opening = Record.Exception(() => App.Field<UltraButton>(list, "ubtnBatchSelection").PerformClick());
+                App.Field<UltraButton>(list, "ubtnBatchSelection").PerformClick();
                 timer.Dispose();
-
-                Assert.True(opening == null || opening is System.ComponentModel.Win32Exception);
 
                 Assert.True(progressShown);
                 var ds = App.Projects[_db].ProjectDataSet;
@@ -323,12 +319,21 @@ namespace BELLANIX.JALBEVAN.Tests
                 Assert.Equal(4, grid.Rows.Count);
                 App.Field<UltraButton>(summary, "ubtnRefresh").PerformClick();
                 Assert.Equal(4, grid.Rows.Count);
+                // The footer under the rows: the label under Q'ty, the weights' total under Weight.
+                Application.DoEvents();
+                string total = grid.Rows.Sum(r => r.Cells["Weight"].Value as decimal?).Value.ToString("0.00");
+                var footer = ((DataGridView)grid).Rows[4];
+                Assert.Equal(new object[] { "Total : ", total }, new[] { footer.Cells["Qty"].Value, footer.Cells["Weight"].Value });
 
                 App.Answering(() => { App.Field<UltraButton>(summary, "ubtnExportExcel").PerformClick(); Application.DoEvents(); }, DialogResult.OK, FileDialog(null));
                 string file = Directory.GetFiles(ProjectFolder("Export")).Single();
                 Assert.Matches(@"P-11-BOM Summary-\d{14}\.xlsx$", file);
                 using (var book = new XLWorkbook(file))
-                    Assert.Equal(5, book.Worksheet(1).LastRowUsed().RowNumber());
+                {
+                    var sheet = book.Worksheet(1);
+                    Assert.Equal(6, sheet.LastRowUsed().RowNumber());
+                    Assert.Equal(total, sheet.Cell(6, sheet.Row(1).CellsUsed().Single(c => c.GetString() == "Weight").Address.ColumnNumber).GetString());
+                }
                 App.Close();
             });
         }

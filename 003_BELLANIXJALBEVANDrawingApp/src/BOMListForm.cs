@@ -214,7 +214,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             ExportToggle(true);
             if (!e.Canceled && File.Exists(_strFileName))
             {
-                System.Diagnostics.Process.Start(_strFileName);
+                Program.OpenFile(_strFileName);
             }
         }
 

@@ -298,7 +298,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             if (!e.Canceled && File.Exists(_strFileName))
             {
                 // A file path opens in the application the shell associates with it.
-                System.Diagnostics.Process.Start(_strFileName);
+                Program.OpenFile(_strFileName);
             }
         }
 

@@ -166,7 +166,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                     // Nothing opens when no URL exists for this installation type and part.
                     if (!string.IsNullOrEmpty(url))
                     {
-                        System.Diagnostics.Process.Start(url);
+                        Program.OpenFile(url);
                     }
                 }
             }

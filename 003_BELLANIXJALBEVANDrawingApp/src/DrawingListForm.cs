@@ -619,7 +619,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp {
 
             String filename = Path.Combine(dirpath, "BatchSelection.log");
             File.WriteAllLines(filename, lstLog);
-            Process.Start(filename);
+            Program.OpenFile(filename);
 		}
 
         private string[] SplitPipeSize(string pipeSize) {
@@ -1500,7 +1500,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp {
 				}
 				// Delete(false) removes the placeholder without asking the user.
 				if (_addCheckedRow != null) _addCheckedRow.Delete(false);
-				if (File.Exists(_strFileName)) System.Diagnostics.Process.Start(_strFileName);
+				if (File.Exists(_strFileName)) Program.OpenFile(_strFileName);
 			}
 		}
 

@@ -1083,7 +1083,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         private void ShowManual()
         {
             // Opens the bundled PDF manual with the program registered for .pdf files.
-            Process.Start(Path.Combine(Program.AssemblyPath, "Help", "JALBEVAN_User_Manual.pdf"));
+            Program.OpenFile(Path.Combine(Program.AssemblyPath, "Help", "JALBEVAN_User_Manual.pdf"));
         }
 
         //######################################
@@ -1109,7 +1109,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             }
 
             string emailAddress = "jalbevan@helpdesk.example";
-            Process.Start(string.Format("mailto:{0}", emailAddress));
+            Program.OpenFile(string.Format("mailto:{0}", emailAddress));
         }
 
         //######################################
@@ -1117,7 +1117,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         //######################################
         private void ShowHomepage()
         {
-            Process.Start("http://www.helpdesk.example");
+            Program.OpenFile("http://www.helpdesk.example");
         }
 
         //######################################

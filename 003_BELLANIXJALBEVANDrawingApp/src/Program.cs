@@ -158,6 +158,17 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             }
         }
 
+        /// <summary>
+        /// Opens a file or URL with the program the desktop has for it. Mono 6.8's shell execute
+        /// never runs its xdg-open fallback, so on Unix xdg-open is started directly.
+        /// </summary>
+        public static System.Diagnostics.Process OpenFile(string path)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                return System.Diagnostics.Process.Start("xdg-open", "\"" + path + "\"");
+            return System.Diagnostics.Process.Start(path);
+        }
+
         private static bool IsUrlAlive(string url)
         {
             try

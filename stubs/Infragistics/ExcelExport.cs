@@ -106,7 +106,8 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
         }
 
         /// <summary>One header row of captions, then every row the filters let through (child rows
-        /// under their parent) that RowExporting does not cancel, in the root band's shown columns.</summary>
+        /// under their parent) that RowExporting does not cancel, in the root band's shown columns,
+        /// then the root band's summary row.</summary>
         private void Export(UltraGrid grid, string fileName)
         {
             try
@@ -137,6 +138,14 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                             sheet.Cell(r, c + 1).Value = ToCellValue(cell);
                         }
                         r++;
+                    }
+                    // The root band's summaries, below the rows under their columns, as the footer shows them.
+                    UltraGridRow[] rootRows = grid.DisplayLayout.Rows.ToArray();
+                    foreach (SummarySettings summary in grid.DisplayLayout.Bands[0].Summaries.Items)
+                    {
+                        int c = Array.IndexOf(columns, summary.SourceColumn);
+                        if (c >= 0)
+                            sheet.Cell(r, c + 1).Value = summary.GetText(rootRows.Select(row => row.Cells[summary.SourceColumn.Key].Value));
                     }
                     workbook.SaveAs(fileName);
                 }

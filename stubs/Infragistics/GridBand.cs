@@ -329,29 +329,58 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    /// <summary>A footer summary; kept, not shown.</summary>
+    /// <summary>A summary shown in the root rows' footer under its source column (and exported
+    /// below the rows), aligned by Appearance.TextHAlign; the display area is kept only.</summary>
     public class SummarySettings
     {
-        internal SummarySettings(string key) { Key = key; }
+        internal SummarySettings(string key, SummaryType summaryType, UltraGridColumn sourceColumn)
+        {
+            Key = key;
+            SummaryType = summaryType;
+            SourceColumn = sourceColumn;
+        }
 
         public string Key { get; private set; }
         public string DisplayFormat { get; set; }
         public Appearance Appearance { get; } = new Appearance();
         public SummaryDisplayAreas SummaryDisplayArea { get; set; }
+
+        internal SummaryType SummaryType { get; private set; }
+        internal UltraGridColumn SourceColumn { get; private set; }
+
+        /// <summary>The footer text over the source column's values: a Sum formatted with
+        /// DisplayFormat (the plain sum without one), a Formula its DisplayFormat.</summary>
+        internal string GetText(IEnumerable<object> values)
+        {
+            if (SummaryType != SummaryType.Sum)
+                return DisplayFormat ?? string.Empty;
+            decimal sum = values.Where(v => v != null && v != DBNull.Value).Sum(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
+            return DisplayFormat == null ? sum.ToString(CultureInfo.CurrentCulture) : string.Format(CultureInfo.CurrentCulture, DisplayFormat, sum);
+        }
     }
 
     public class SummariesCollection
     {
+        private readonly UltraGridBand _band;
         private readonly List<SummarySettings> _items = new List<SummarySettings>();
+
+        internal SummariesCollection(UltraGridBand band) { _band = band; }
+
+        internal IList<SummarySettings> Items { get { return _items; } }
 
         public SummarySettings Add(string key, SummaryType summaryType, UltraGridColumn sourceColumn)
         {
-            SummarySettings summary = new SummarySettings(key);
+            SummarySettings summary = new SummarySettings(key, summaryType, sourceColumn);
             _items.Add(summary);
+            _band.Layout.Owner.OnRowsChanged();
             return summary;
         }
 
-        public void Clear() { _items.Clear(); }
+        public void Clear()
+        {
+            _items.Clear();
+            _band.Layout.Owner.OnRowsChanged();
+        }
     }
 
     /// <summary>Behaviour and look settings of a layout or band; only AllowUpdate, RowSelectors,
@@ -418,6 +447,7 @@ namespace Infragistics.Win.UltraWinGrid
             Columns = new ColumnsCollection(this);
             ColumnFilters = new ColumnFiltersCollection(this);
             SortedColumns = new SortedColumnsCollection(this);
+            Summaries = new SummariesCollection(this);
             foreach (DataColumn dc in table.Columns)
                 Columns.Add(new UltraGridColumn(this, dc.ColumnName, dc.Caption, dc.DataType, true, Columns.Count));
         }
@@ -432,7 +462,7 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnsCollection Columns { get; private set; }
         public ColumnFiltersCollection ColumnFilters { get; private set; }
         public SortedColumnsCollection SortedColumns { get; private set; }
-        public SummariesCollection Summaries { get; } = new SummariesCollection();
+        public SummariesCollection Summaries { get; private set; }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public RowLayoutStyle RowLayoutStyle
         {
