@@ -1,5 +1,5 @@
 #!/bin/bash
-# Starts the program: builds it if no build is there, starts the catalog update server stand-in
+# Starts the program: builds it (incrementally), starts the catalog update server stand-in
 # (stubs/CatalogUpdateServer) on 127.0.0.1:8765 in the background, runs the program under Xvfb
 # (or on the display given as DISPLAY=... ./start.sh) and stops the server when the program exits.
 set -e
@@ -9,8 +9,8 @@ APP=003_BELLANIXJALBEVANDrawingApp/bin/Debug/net48/BELLANIX.JALBEVAN.DrawingApp.
 SERVER=stubs/CatalogUpdateServer/bin/Debug/net48/CatalogUpdateServer.exe
 PORT=8765
 
-[ -f "$APP" ] || dotnet build 003_BELLANIXJALBEVANDrawingApp/BELLANIX.JALBEVAN.DrawingApp.csproj
-[ -f "$SERVER" ] || dotnet build stubs/CatalogUpdateServer/CatalogUpdateServer.csproj
+dotnet build -v q 003_BELLANIXJALBEVANDrawingApp/BELLANIX.JALBEVAN.DrawingApp.csproj
+dotnet build -v q stubs/CatalogUpdateServer/CatalogUpdateServer.csproj
 
 mono "$SERVER" $PORT &
 SERVER_PID=$!
