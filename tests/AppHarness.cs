@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -11,6 +12,8 @@ using System.Windows.Forms;
 using BELLANIX.JALBEVAN.CatalogData;
 using BELLANIX.JALBEVAN.Common;
 using BELLANIX.JALBEVAN.DrawingApp;
+using BELLANIX.JALBEVAN.ProjectData;
+using Infragistics.Win.UltraWinEditors;
 
 // The forms share the program's static state (catalog, open projects, main window).
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -18,8 +21,8 @@ using BELLANIX.JALBEVAN.DrawingApp;
 namespace BELLANIX.JALBEVAN.Tests
 {
     /// <summary>
-    /// Test helper: runs the program's forms on one UI thread as Program.Main does, and answers
-    /// the modal dialogs and message boxes they open.
+    /// Test helper: runs the program's forms on one UI thread as Program.Main does, answers
+    /// the modal dialogs and message boxes they open, and makes the projects tests start from.
     /// </summary>
     static class App
     {
@@ -85,6 +88,104 @@ namespace BELLANIX.JALBEVAN.Tests
             return main;
         }
 
+        /// <summary>
+        /// Starts the program with the project among its last open ones, and chooses it in the
+        /// project explorer.
+        /// </summary>
+        public static MainForm Start(string project)
+        {
+            Directory.CreateDirectory(DataPath);
+            UserSettings.AddLastOpenProject(project);
+            var main = Start();
+            Field<UltraComboEditor>(main, "ucbeProjectList").Value = project;
+            return main;
+        }
+
+        /// <summary>
+        /// A project file as ProjectSettingDlg creates it (its number the file's name, metric
+        /// units, bar unless told), with the one pipe material A106 Gr.B.
+        /// </summary>
+        public static ProjectDataSet NewProject(string file, string projectName = "", string pressureUnit = "bar")
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            var ds = new ProjectDataSet(file);
+            var p = ds.Project.NewProjectRow();
+            p.ProjectSerialNo = 1;
+            p.ProjectNo = Path.GetFileNameWithoutExtension(file);
+            p.ProjectName = projectName;
+            p.Owner = p.Contractor = "";
+            p.LoadUnit = "kgf"; p.LengthUnit = "mm"; p.TemperatureUnit = "Celsius"; p.PressureUnit = pressureUnit; p.ItemWeightUnit = "kg";
+            p.EWDir = "+X/-X"; p.NSDir = "+Y/-Y"; p.UDDir = "+Z/-Z";
+            p.DefaultLoadType = "Hot Load";
+            p.VariabilityPercentAccessor = 25m;
+            p.PermissibleAngleAccessor = 4m;
+            p.MaxRodLength = "2000mm";
+            ds.AddProject(p);
+            var matl = ds.PipeMatl.NewPipeMatlRow();
+            matl.MatlSpec = "A106 Gr.B";
+            matl.MatlType = "C";
+            ds.AddPipeMatl(matl);
+            return ds;
+        }
+
+        static CatalogDataSet _catalog;
+
+        /// <summary>
+        /// A drawing (100A carbon pipe at 300 C) as DrawingForm saves it after its Search: the
+        /// item selection result of its inputs with its BOM and dims, unless not selected, and
+        /// empty text fields as "". Returns its serial.
+        /// </summary>
+        public static long AddDrawing(ProjectDataSet ds, string tagNo, long tagID, long revSeqNo, string revNo, string instType, decimal load, long setQty, bool select = true)
+        {
+            var dr = ds.Drawing.NewDrawingRow();
+            dr.TagID = tagID; dr.RevSeqNo = revSeqNo; dr.TagNo = tagNo; dr.RevNo = revNo;
+            dr.LoadUnit = "kgf"; dr.LengthUnit = "mm"; dr.TemperatureUnit = "Celsius"; dr.PressureUnit = "bar"; dr.ItemWeightUnit = "kg";
+            dr.PipeSizeType = "DN"; dr.PipeSize = "100"; dr.OutDiameterAccessor = 114.3m; dr.PipeMatlSpec = "A106 Gr.B"; dr.PipeMatlType = "C";
+            dr.DgnTempAccessor = 300m; dr.DgnLoadDownAccessor = load; dr.ThmlMoveUpAccessor = 20m; dr.InstTypeNo = instType;
+            dr.VSVarReqAccessor = 25m; dr.DimensionAAccessor = 1000m; dr.Elevation1Accessor = 1500m; dr.SetQty = setQty;
+            dr.ElevationLooking = "-";
+            dr.PrintLocationYN = "Y"; dr.LocationT1 = "NEAR PUMP"; dr.LocationEW1Accessor = 1200m; dr.LocationNS1Accessor = 800m;
+            foreach (System.Data.DataColumn c in dr.Table.Columns)
+                if (c.DataType == typeof(string) && dr.IsNull(c)) dr[c] = "";
+            var bom = new ProjectDataSet.BOMDataTable();
+            var dim = new ProjectDataSet.DimDataTable();
+            if (select)
+            {
+                if (_catalog == null)
+                {
+                    string path = Path.Combine(DataPath, "CatalogData.cdb");
+                    if (!File.Exists(path)) { Directory.CreateDirectory(DataPath); new UpdatableCatalogDataSet(path, true).Dispose(); }
+                    _catalog = new CatalogDataSet(path);
+                    _catalog.FillData();
+                }
+                var ism = new ItemSelectionManager(_catalog, "+X/-X", "+Y/-Y", "+Z/-Z", 4m, 2000m);
+                ism.SetInstTypeAndUnitsAndParameter(instType, "kgf", "mm", "Celsius", "kg", new ItemSelectionParameter
+                {
+                    InstTypeCode = instType, PipeSizeCode = "100", PipeSize = "100", PipeOD = 114.3m, PipeMatlType = MaterialType.C, DgnTemp = 300m,
+                    LoadType = LoadType.HotLoad, DgnLoad = new GeoVector { D = load }, ThmlMvt = new GeoVector { U = 20m }, VSVarReq = 25m, DimA = 1000m, EL1 = 1500m,
+                });
+                var isr = ism.SelectBestItem(false);
+                dr.VSSeries = isr.VSSeries ?? ""; dr.VSSizeNo = Value.ToString(isr.VSSizeNo); dr.HotLoadAccessor = isr.HotLoad; dr.ColdLoadAccessor = isr.ColdLoad;
+                foreach (var bi in isr.BOMItems)
+                {
+                    var b = bom.NewBOMRow();
+                    b.PartNo = bi.PartNo; b.Desc = bi.Desc ?? ""; b.ModelCode = bi.ModelCode ?? ""; b.Size = bi.Size ?? ""; b.MatlSpec = bi.MatlSpec ?? "";
+                    b.DimAccessor = bi.Dim; b.LengthAccessor = bi.Length; b.QtyAccessor = bi.Qty; b.UnitWgtAccessor = bi.UnitWgt;
+                    b.TotalWgtHolderAccessor = bi.Qty * bi.UnitWgt; b.Remark = bi.Remark ?? ""; b.Status = bi.Status ?? "";
+                    bom.AddBOMRow(b);
+                }
+                foreach (var de in isr.DimElements)
+                {
+                    var d = dim.NewDimRow();
+                    d.DimName = de.DimName;
+                    d.DimValueAccessor = (decimal?)de.Value;
+                    dim.AddDimRow(d);
+                }
+            }
+            ds.AddDrawing(dr, bom, dim);
+            return ds.LastInsertRowID;
+        }
+
         /// <summary>Closes every open form, the main window last.</summary>
         public static void Close()
         {
@@ -139,6 +240,28 @@ namespace BELLANIX.JALBEVAN.Tests
         static object Invoke(string method, params object[] args)
         {
             return _program.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+        }
+    }
+
+    /// <summary>
+    /// A test class whose tests each work in a temp folder of their own, deleted after the test
+    /// with the program's forms closed.
+    /// </summary>
+    public abstract class TempFolderTests : IDisposable
+    {
+        protected readonly string _folder;
+
+        protected TempFolderTests()
+        {
+            _folder = Path.Combine(Path.GetTempPath(), GetType().Name + "-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_folder);
+        }
+
+        public virtual void Dispose()
+        {
+            App.Run(App.Close);
+            SQLiteConnection.ClearAllPools();
+            try { Directory.Delete(_folder, true); } catch (IOException) { }
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,22 +14,14 @@ namespace BELLANIX.JALBEVAN.Tests
 {
     // DrawingForm's jobs as a user runs them from MainForm's Drawing tools and project tree, on a
     // project made in a temp folder and opened as the program opens its last projects.
-    public class DrawingFormJobTests : IDisposable
+    public class DrawingFormJobTests : TempFolderTests
     {
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), "DrawingFormJobTests-" + Guid.NewGuid().ToString("N"));
         private readonly string _file;
         private MainForm _main;
 
         public DrawingFormJobTests()
         {
-            Directory.CreateDirectory(_folder);
             _file = Path.Combine(_folder, "P-9.udasproj");
-        }
-
-        public void Dispose()
-        {
-            SQLiteConnection.ClearAllPools();
-            try { Directory.Delete(_folder, true); } catch (IOException) { }
         }
 
         #region Helpers
@@ -39,32 +30,8 @@ namespace BELLANIX.JALBEVAN.Tests
         // program started and the project chosen in the explorer.
         private void Start()
         {
-            var ds = new ProjectDataSet(_file);
-            var row = ds.Project.NewProjectRow();
-            row.ProjectSerialNo = 1;
-            row.ProjectNo = "P-9";
-            row.ProjectName = row.Owner = row.Contractor = "";
-            row.LoadUnit = "kgf";
-            row.LengthUnit = "mm";
-            row.TemperatureUnit = "Celsius";
-            row.PressureUnit = "bar";
-            row.ItemWeightUnit = "kg";
-            row.EWDir = "+X/-X";
-            row.NSDir = "+Y/-Y";
-            row.UDDir = "+Z/-Z";
-            row.DefaultLoadType = "Hot Load";
-            row.VariabilityPercentAccessor = 25m;
-            row.PermissibleAngleAccessor = 4m;
-            row.MaxRodLength = "2000mm";
-            ds.AddProject(row);
-            var pm = ds.PipeMatl.NewPipeMatlRow();
-            pm.MatlSpec = "A106 Gr.B";
-            pm.MatlType = "C";
-            ds.AddPipeMatl(pm);
-            Directory.CreateDirectory(App.DataPath);
-            UserSettings.AddLastOpenProject(_file);
-            _main = App.Start();
-            App.Field<UltraComboEditor>(_main, "ucbeProjectList").Value = _file;
+            App.NewProject(_file);
+            _main = App.Start(_file);
         }
 
         private void Tool(string key)
@@ -118,13 +85,20 @@ namespace BELLANIX.JALBEVAN.Tests
             Set(f, "ucbeInstType", "VS-A", "uteDgnLoad_D", "500", "uteThmlMvt_U", "20", "uteVSVarReq", "25", "uteDimA", "1000", "uteEL1", "1500");
         }
 
-        // Add, VS inputs, Search, Save: the drawing every job but Add starts from.
-        private DrawingForm AddVS(string tagNo)
+        // Add with the design data and VS inputs typed.
+        private DrawingForm NewVS(string tagNo)
         {
             Tool("Drawing_Add");
             var f = Active;
             Design(f, tagNo);
             VSInputs(f);
+            return f;
+        }
+
+        // Add, VS inputs, Search, Save: the drawing every job but Add starts from.
+        private DrawingForm AddVS(string tagNo)
+        {
+            var f = NewVS(tagNo);
             Click(f, "ubtnSearch");
             Assert.Equal(new[] { "Drawing has been saved successfully." }, Click(f, "ubtnSave"));
             return f;
@@ -313,10 +287,7 @@ namespace BELLANIX.JALBEVAN.Tests
             App.Run(() =>
             {
                 Start();
-                Tool("Drawing_Add");
-                var f = Active;
-                Design(f, "VS-1");
-                VSInputs(f);
+                var f = NewVS("VS-1");
                 Click(f, "ubtnSearch");
                 Func<string> vs = () => Text(f, "ucbeVSSeries") + Text(f, "ucbeVSSizeNo") + "/" + Text(f, "uteColdLoad") + "/" + f.BOM.First().ModelCode;
 
@@ -371,9 +342,7 @@ namespace BELLANIX.JALBEVAN.Tests
             App.Run(() =>
             {
                 Start();
-                Tool("Drawing_Add");
-                var f = Active;
-                Design(f, "VS-1");
+                var f = NewVS("VS-1");
                 // Each input left empty or made negative in turn, then put back: Search refuses it.
                 var cases = new[]
                 {
@@ -386,7 +355,6 @@ namespace BELLANIX.JALBEVAN.Tests
                     new object[] { "uteOffset_W", "-1", "[Offset] must be non-negative." },
                     new object[] { "uteVSVarReq", "", "[Variability Requirement] not specified." },
                 };
-                VSInputs(f);
                 foreach (var c in cases)
                 {
                     string before = Text(f, (string)c[0]);
@@ -422,10 +390,7 @@ namespace BELLANIX.JALBEVAN.Tests
             App.Run(() =>
             {
                 Start();
-                Tool("Drawing_Add");
-                var f = Active;
-                Design(f, "VS-1");
-                VSInputs(f);
+                var f = NewVS("VS-1");
                 Set(f, "uteHydroTestLoad", "1000", "uteDgnPressure", "10");
                 Click(f, "ubtnSearch");
                 Func<string[], string> texts = names => string.Join(" ", names.Select(n => Text(f, n)));

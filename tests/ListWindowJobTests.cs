@@ -1,13 +1,9 @@
 using System;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using BELLANIX.JALBEVAN.CatalogData;
-using BELLANIX.JALBEVAN.Common;
 using BELLANIX.JALBEVAN.DrawingApp;
-using BELLANIX.JALBEVAN.ProjectData;
 using ClosedXML.Excel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -20,100 +16,26 @@ namespace BELLANIX.JALBEVAN.Tests
     // The Data tools' windows on a project with several drawings, opened from MainForm's tools.
     // The project P-11 holds T-01 (VS-A, revisions 0 and 1), T-02 (CS-A), T-03 (SN-A, never
     // selected) and T-04 (CS-A with a negative load), each but T-03 saved with its selection.
-    public class ListWindowJobTests : IDisposable
+    public class ListWindowJobTests : TempFolderTests
     {
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), "ListWindowJobTests-" + Guid.NewGuid().ToString("N"));
         private readonly string _db;
         private MainForm _main;
 
         public ListWindowJobTests()
         {
             _db = Path.Combine(_folder, "P-11", "P-11.udasproj");
-            Directory.CreateDirectory(Path.GetDirectoryName(_db));
-            var ds = new ProjectDataSet(_db);
-            var p = ds.Project.NewProjectRow();
-            p.ProjectSerialNo = 1;
-            p.ProjectNo = "P-11";
-            p.ProjectName = "Plant"; p.Owner = ""; p.Contractor = "";
-            p.LoadUnit = "kgf"; p.LengthUnit = "mm"; p.TemperatureUnit = "Celsius"; p.PressureUnit = "bar"; p.ItemWeightUnit = "kg";
-            p.EWDir = "+X/-X"; p.NSDir = "+Y/-Y"; p.UDDir = "+Z/-Z";
-            p.DefaultLoadType = "Hot Load";
-            p.PermissibleAngleAccessor = 4m;
-            p.MaxRodLength = "2000mm";
-            ds.AddProject(p);
-            foreach (var spec in new[] { "A106 Gr.B", "A335 P11" })
-            {
-                var matl = ds.PipeMatl.NewPipeMatlRow();
-                matl.MatlSpec = spec;
-                matl.MatlType = spec == "A106 Gr.B" ? "C" : "A";
-                ds.AddPipeMatl(matl);
-            }
-            long t01 = AddDrawing(ds, "T-01", -1, 1, "0", "VS-A", 500m, 1);
-            AddDrawing(ds, "T-01", t01, 2, "1", "VS-A", 600m, 1);
-            AddDrawing(ds, "T-02", -1, 1, "0", "CS-A", 1000m, 2);
-            AddDrawing(ds, "T-03", -1, 1, "0", "SN-A", 800m, 1, select: false);
-            AddDrawing(ds, "T-04", -1, 1, "0", "CS-A", -5m, 1, select: false);
-            Directory.CreateDirectory(App.DataPath);
-            UserSettings.AddLastOpenProject(_db);
-        }
-
-        public void Dispose()
-        {
-            App.Run(App.Close);
-            SQLiteConnection.ClearAllPools();
-            try { Directory.Delete(_folder, true); } catch (IOException) { }
-        }
-
-        private static CatalogDataSet _catalog;
-
-        // A drawing as the drawing form saves it, with the item selection result of its inputs.
-        private static long AddDrawing(ProjectDataSet ds, string tagNo, long tagID, long revSeqNo, string revNo, string instType, decimal load, long setQty, bool select = true)
-        {
-            var dr = ds.Drawing.NewDrawingRow();
-            dr.TagID = tagID; dr.RevSeqNo = revSeqNo; dr.TagNo = tagNo; dr.RevNo = revNo;
-            dr.LoadUnit = "kgf"; dr.LengthUnit = "mm"; dr.TemperatureUnit = "Celsius"; dr.PressureUnit = "bar"; dr.ItemWeightUnit = "kg";
-            dr.PipeSizeType = "DN"; dr.PipeSize = "100"; dr.OutDiameterAccessor = 114.3m; dr.PipeMatlSpec = "A106 Gr.B"; dr.PipeMatlType = "C";
-            dr.ElevationLooking = "-"; dr.PrintLocationYN = "N";
-            dr.DgnTempAccessor = 300m; dr.DgnLoadDownAccessor = load; dr.ThmlMoveUpAccessor = 20m; dr.InstTypeNo = instType;
-            dr.VSVarReqAccessor = 25m; dr.DimensionAAccessor = 1000m; dr.Elevation1Accessor = 1500m; dr.SetQty = setQty;
-            // The drawing form saves each empty text field as an empty string.
-            foreach (System.Data.DataColumn c in dr.Table.Columns)
-                if (c.DataType == typeof(string) && dr.IsNull(c)) dr[c] = "";
-            var bom = new ProjectDataSet.BOMDataTable();
-            if (select)
-            {
-                if (_catalog == null)
-                {
-                    string path = Path.Combine(App.DataPath, "CatalogData.cdb");
-                    if (!File.Exists(path)) { Directory.CreateDirectory(App.DataPath); new UpdatableCatalogDataSet(path, true).Dispose(); }
-                    _catalog = new CatalogDataSet(path);
-                    _catalog.FillData();
-                }
-                var ism = new ItemSelectionManager(_catalog, "+X/-X", "+Y/-Y", "+Z/-Z", 4m, 2000m);
-                ism.SetInstTypeAndUnitsAndParameter(instType, "kgf", "mm", "Celsius", "kg", new ItemSelectionParameter
-                {
-                    InstTypeCode = instType, PipeSizeCode = "100", PipeSize = "100", PipeOD = 114.3m, PipeMatlType = MaterialType.C, DgnTemp = 300m,
-                    LoadType = LoadType.HOT_LOAD, DgnLoad = new GeoVector { D = load }, ThmlMvt = new GeoVector { U = 20m }, VSVarReq = 25m, DimA = 1000m, EL1 = 1500m,
-                });
-                var isr = ism.SelectBestItem(false);
-                dr.VSSeries = isr.VSSeries ?? ""; dr.VSSizeNo = Value.ToString(isr.VSSizeNo); dr.HotLoadAccessor = isr.HotLoad; dr.ColdLoadAccessor = isr.ColdLoad;
-                foreach (var bi in isr.BOMItems)
-                {
-                    var b = bom.NewBOMRow();
-                    b.PartNo = bi.PartNo; b.Desc = bi.Desc ?? ""; b.ModelCode = bi.ModelCode; b.Size = bi.Size; b.MatlSpec = bi.MatlSpec ?? "";
-                    b.QtyAccessor = bi.Qty; b.UnitWgtAccessor = bi.UnitWgt; b.TotalWgtHolderAccessor = bi.Qty * bi.UnitWgt; b.Status = bi.Status;
-                    bom.AddBOMRow(b);
-                }
-            }
-            ds.AddDrawing(dr, bom, new ProjectDataSet.DimDataTable());
-            return ds.LastInsertRowID;
+            var ds = App.NewProject(_db, "Plant");
+            long t01 = App.AddDrawing(ds, "T-01", -1, 1, "0", "VS-A", 500m, 1);
+            App.AddDrawing(ds, "T-01", t01, 2, "1", "VS-A", 600m, 1);
+            App.AddDrawing(ds, "T-02", -1, 1, "0", "CS-A", 1000m, 2);
+            App.AddDrawing(ds, "T-03", -1, 1, "0", "SN-A", 800m, 1, select: false);
+            App.AddDrawing(ds, "T-04", -1, 1, "0", "CS-A", -5m, 1, select: false);
         }
 
         // Starts the program with P-11 chosen in the project explorer.
         private void Start()
         {
-            _main = App.Start();
-            App.Field<UltraComboEditor>(_main, "ucbeProjectList").Value = _db;
+            _main = App.Start(_db);
         }
 
         // Clicks a MainForm tool and returns the window of that type it shows.

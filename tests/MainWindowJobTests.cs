@@ -19,23 +19,18 @@ namespace BELLANIX.JALBEVAN.Tests
 {
     // MainForm's own tools: projects, the installation type gallery, options, view and help. Each
     // test works in its own working folder, which new projects go under.
-    public class MainWindowJobTests : IDisposable
+    public class MainWindowJobTests : TempFolderTests
     {
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), "MainWindowJobTests-" + Guid.NewGuid().ToString("N"));
-
         public MainWindowJobTests()
         {
-            Directory.CreateDirectory(_folder);
             Directory.CreateDirectory(App.DataPath);
             UserSettings.AddOrUpdateWorkingFolder(_folder);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            App.Run(App.Close);
-            SQLiteConnection.ClearAllPools();
+            base.Dispose();
             UserSettings.AddOrUpdateWorkingFolder("");
-            try { Directory.Delete(_folder, true); } catch (IOException) { }
         }
 
         #region Helpers
@@ -83,17 +78,7 @@ namespace BELLANIX.JALBEVAN.Tests
         private string NewProject(string projectNo)
         {
             string db = Path.Combine(_folder, projectNo, projectNo + ".udasproj");
-            Directory.CreateDirectory(Path.GetDirectoryName(db));
-            var ds = new ProjectDataSet(db);
-            var p = ds.Project.NewProjectRow();
-            foreach (System.Data.DataColumn c in p.Table.Columns)
-                if (c.DataType == typeof(string)) p[c] = "";
-            p.ProjectSerialNo = 1;
-            p.ProjectNo = projectNo;
-            p.LoadUnit = "kgf"; p.LengthUnit = "mm"; p.TemperatureUnit = "Celsius"; p.PressureUnit = "kgf/cm^2"; p.ItemWeightUnit = "kg";
-            p.EWDir = "+X/-X"; p.NSDir = "+Y/-Y"; p.UDDir = "+Z/-Z";
-            p.DefaultLoadType = "Hot Load"; p.MaxRodLength = "2000mm";
-            ds.AddProject(p);
+            App.NewProject(db, pressureUnit: "kgf/cm^2");
             return db;
         }
         #endregion
@@ -161,11 +146,9 @@ namespace BELLANIX.JALBEVAN.Tests
         public void ProjectEdit_SavesTheChanges_AndPassesThemToTheOpenWindows()
         {
             string db = NewProject("P-3");
-            UserSettings.AddLastOpenProject(db);
             App.Run(() =>
             {
-                var main = App.Start();
-                Projects(main).Value = db;
+                var main = App.Start(db);
                 Tool(main, "Data_DrawingList");
                 var messages = App.Answering(() => Tool(main, "Project_Edit"), DialogResult.OK, ProjectSettings("P-3A", dlg =>
                 {

@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using BELLANIX.JALBEVAN.CatalogData;
-using BELLANIX.JALBEVAN.Common;
 using BELLANIX.JALBEVAN.DrawingApp;
-using BELLANIX.JALBEVAN.ProjectData;
-using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using O2S.Components.PDFView4NET;
@@ -20,135 +15,37 @@ namespace BELLANIX.JALBEVAN.Tests
     // The PDF jobs as a user runs them: a VS drawing saved in a project made in a temp folder,
     // previewed from its DrawingForm or listed in the drawing list. Each test reads the text back
     // from the PDF produced (pdftotext).
-    public class PdfJobTests : IDisposable
+    public class PdfJobTests : TempFolderTests
     {
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), "PdfJobTests-" + Guid.NewGuid().ToString("N"));
         private readonly string _file;
         private MainForm _main;
 
         public PdfJobTests()
         {
-            Directory.CreateDirectory(_folder);
             _file = Path.Combine(_folder, "P-10.udasproj");
-        }
-
-        public void Dispose()
-        {
-            SQLiteConnection.ClearAllPools();
-            try { Directory.Delete(_folder, true); } catch (IOException) { }
         }
 
         // The project as ProjectSettingDlg creates it, the program started with it open, and one
         // drawing in it.
         private void Start()
         {
-            var ds = new ProjectDataSet(_file);
-            var row = ds.Project.NewProjectRow();
-            row.ProjectSerialNo = 1;
-            row.ProjectNo = "P-10";
-            row.ProjectName = "PLANT TEN";
-            row.Owner = row.Contractor = "";
-            row.LoadUnit = "kgf";
-            row.LengthUnit = "mm";
-            row.TemperatureUnit = "Celsius";
-            row.PressureUnit = "bar";
-            row.ItemWeightUnit = "kg";
-            row.EWDir = "+X/-X";
-            row.NSDir = "+Y/-Y";
-            row.UDDir = "+Z/-Z";
-            row.DefaultLoadType = "Hot Load";
-            row.VariabilityPercentAccessor = 25m;
-            row.PermissibleAngleAccessor = 4m;
-            row.MaxRodLength = "2000mm";
-            ds.AddProject(row);
+            App.NewProject(_file, "PLANT TEN");
 
             // The template PDFs, as the catalog update server delivers them.
             string templates = Path.Combine(App.DataPath, "TemplatePDF");
             Directory.CreateDirectory(templates);
             foreach (string pdf in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Catalog", "TemplatePDF")))
                 File.Copy(pdf, Path.Combine(templates, Path.GetFileName(pdf)), true);
-            UserSettings.AddLastOpenProject(_file);
-            _main = App.Start();
-            App.Field<UltraComboEditor>(_main, "ucbeProjectList").Value = _file;
+            _main = App.Start(_file);
             _serial = AddDrawing("VS-101");
         }
 
-        // A VS drawing as DrawingForm saves it after its Search; returns its serial.
+        // A VS drawing as DrawingForm saves it after its Search, shown in the explorer; returns its serial.
         private long AddDrawing(string tagNo)
         {
-            var p = new ItemSelectionParameter
-            {
-                InstTypeCode = "VS-A", PipeSizeCode = "100", PipeSize = "100A", PipeOD = 114.3m,
-                PipeMatlType = MaterialType.C, DgnTemp = 300m, LoadType = LoadType.HotLoad,
-                DgnLoad = new GeoVector { D = 500m }, ThmlMvt = new GeoVector { U = 20m },
-                VSVarReq = 25m, DimA = 1000m, EL1 = 1500m,
-            };
-            var ism = new ItemSelectionManager(App.Catalog, "+X/-X", "+Y/-Y", "+Z/-Z", 4m, 2000m);
-            ism.SetInstTypeAndUnitsAndParameter("VS-A", "kgf", "mm", "Celsius", "kg", p);
-            var isr = ism.SelectBestItem(false);
-
-            var ds = App.Projects[_file].ProjectDataSet;
-            var dr = ds.Drawing.NewDrawingRow();
-            dr.TagID = -1;
-            dr.RevSeqNo = 1;
-            dr.TagNo = tagNo;
-            dr.RevNo = "0";
-            dr.LoadUnit = "kgf";
-            dr.LengthUnit = "mm";
-            dr.TemperatureUnit = "Celsius";
-            dr.PressureUnit = "bar";
-            dr.ItemWeightUnit = "kg";
-            dr.SetQty = 1;
-            dr.InstTypeNo = "VS-A";
-            dr.PipeSizeType = "DN";
-            dr.PipeSize = "100";
-            dr.DgnTempAccessor = 300m;
-            dr.DgnLoadDownAccessor = 500m;
-            dr.ThmlMoveUpAccessor = 20m;
-            dr.VSVarReqAccessor = 25m;
-            dr.DimensionAAccessor = 1000m;
-            dr.Elevation1Accessor = 1500m;
-            dr.VSSeries = isr.VSSeries;
-            dr.VSSizeNo = isr.VSSizeNo.ToString();
-            dr.HotLoadAccessor = isr.HotLoad;
-            dr.ColdLoadAccessor = isr.ColdLoad;
-            dr.PrintLocationYN = "Y";
-            dr.LocationT1 = "NEAR PUMP";
-            dr.LocationEW1Accessor = 1200m;
-            dr.LocationNS1Accessor = 800m;
-            // DrawingForm saves its text boxes' texts, empty ones as "".
-            foreach (System.Data.DataColumn c in ds.Drawing.Columns)
-                if (c.DataType == typeof(string) && dr.IsNull(c))
-                    dr[c] = "";
-            var bom = new ProjectDataSet.BOMDataTable();
-            foreach (var bi in isr.BOMItems)
-            {
-                var b = bom.NewBOMRow();
-                b.PartNo = bi.PartNo;
-                b.Desc = bi.Desc ?? "";
-                b.ModelCode = bi.ModelCode ?? "";
-                b.Size = bi.Size ?? "";
-                b.DimAccessor = bi.Dim;
-                b.LengthAccessor = bi.Length;
-                b.MatlSpec = bi.MatlSpec ?? "";
-                b.QtyAccessor = bi.Qty;
-                b.UnitWgtAccessor = bi.UnitWgt;
-                b.TotalWgtHolderAccessor = bi.Qty * bi.UnitWgt;
-                b.Remark = bi.Remark ?? "";
-                b.Status = bi.Status ?? "";
-                bom.AddBOMRow(b);
-            }
-            var dim = new ProjectDataSet.DimDataTable();
-            foreach (var de in isr.DimElements)
-            {
-                var d = dim.NewDimRow();
-                d.DimName = de.DimName;
-                d.DimValueAccessor = (decimal?)de.Value;
-                dim.AddDimRow(d);
-            }
-            ds.AddDrawing(dr, bom, dim);
+            long serial = App.AddDrawing(App.Projects[_file].ProjectDataSet, tagNo, -1, 1, "0", "VS-A", 500m, 1);
             _main.ReloadDrawingListData(_file);
-            return ds.LastInsertRowID;
+            return serial;
         }
 
         private long _serial;
