@@ -154,7 +154,7 @@ namespace BELLANIX.JALBEVAN.Tests
         [Fact]
         public void PreviewPrint_SendsThePageToThePrinter()
         {
-            string printed = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            string printed = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             Directory.CreateDirectory(printed);
             var before = Directory.GetFiles(printed);
             App.Run(() =>
