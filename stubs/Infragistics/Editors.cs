@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -48,7 +49,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>
     /// The editor buttons at one side of an owner control. Each added button is shown as a small
     /// Button inside the owner (right-hand ones leave room for a combo's own arrow) and calls back
-    /// with the EditorButton when clicked.
+    /// with the EditorButton when clicked; a combo's edit box is kept clear of the buttons.
     /// </summary>
     public class EditorButtonsCollection : Collection<EditorButton>
     {
@@ -57,6 +58,9 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly bool _right;
         private readonly int _rightReserve;
         private readonly Action<EditorButton> _click;
+        // Mono's ComboBox edits in an inner TextBox laid over its whole text area.
+        private static readonly FieldInfo EditBoxField = typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.Instance | BindingFlags.NonPublic);
+        private Control _editBox;
 
         public EditorButtonsCollection(Control owner, bool right, int rightReserve, Action<EditorButton> click)
         {
@@ -65,6 +69,8 @@ namespace Infragistics.Win.UltraWinEditors
             _rightReserve = rightReserve;
             _click = click;
             owner.SizeChanged += delegate { Arrange(); };
+            ComboBox combo = owner as ComboBox;
+            if (combo != null) { combo.DropDownStyleChanged += delegate { Arrange(); }; }
         }
 
         protected override void InsertItem(int index, EditorButton item)
@@ -73,6 +79,7 @@ namespace Infragistics.Win.UltraWinEditors
             Button button = new Button { Text = item.Text, Width = ButtonWidth, Padding = Padding.Empty, TabStop = false, Cursor = Cursors.Default };
             button.Click += delegate { _click(item); };
             button.Font = new Font(button.Font.FontFamily, 7f);
+            button.Tag = this;
             item.ShownButton = button;
             _owner.Controls.Add(button);
             button.BringToFront();
@@ -87,6 +94,33 @@ namespace Infragistics.Win.UltraWinEditors
                 int x = _right ? _owner.ClientSize.Width - _rightReserve - (Count - i) * ButtonWidth : i * ButtonWidth;
                 button.Bounds = new Rectangle(Math.Max(0, x), 0, ButtonWidth, _owner.ClientSize.Height);
             }
+            FitEditBox();
+        }
+
+        /// <summary>
+        /// Narrows the owner's edit box (if it has one) to the room between the buttons of both
+        /// sides and the combo's arrow, again each time the combo lays it out anew.
+        /// </summary>
+        private void FitEditBox()
+        {
+            Control box = Count == 0 || EditBoxField == null || !(_owner is ComboBox) ? null : EditBoxField.GetValue(_owner) as Control;
+            if (box == null) { return; }
+            if (box != _editBox)
+            {
+                _editBox = box;
+                box.LocationChanged += delegate { FitEditBox(); };
+                box.SizeChanged += delegate { FitEditBox(); };
+            }
+            int left = box.Left;
+            int right = Math.Min(box.Right, _owner.ClientSize.Width - SystemInformation.VerticalScrollBarWidth);
+            foreach (Control control in _owner.Controls)
+            {
+                EditorButtonsCollection side = control.Tag as EditorButtonsCollection;
+                if (side == null) { continue; }
+                if (side._right) { right = Math.Min(right, control.Left); }
+                else { left = Math.Max(left, control.Right); }
+            }
+            if (left != box.Left || right != box.Right) { box.SetBounds(left, box.Top, Math.Max(0, right - left), box.Height); }
         }
     }
 
