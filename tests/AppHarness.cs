@@ -138,7 +138,7 @@ namespace BELLANIX.JALBEVAN.Tests
         public static long AddDrawing(ProjectDataSet ds, string tagNo, long tagID, long revSeqNo, string revNo, string instType, decimal load, long setQty, bool select = true)
         {
             var dr = ds.Drawing.NewDrawingRow();
-            dr.TagID = tagID; dr.RevSeqNo = revSeqNo; dr.TagNo = tagNo; dr.RevNo = revNo;
+            dr.TagID = tagID; dr.RevSeqNo = revSeqNo; dr.TagNo = tagNo; dr.RevNo = revNo; dr.RevDateAccessor = DateTime.Now;
             dr.LoadUnit = "kgf"; dr.LengthUnit = "mm"; dr.TemperatureUnit = "Celsius"; dr.PressureUnit = "bar"; dr.ItemWeightUnit = "kg";
             dr.PipeSizeType = "DN"; dr.PipeSize = "100"; dr.OutDiameterAccessor = 114.3m; dr.PipeMatlSpec = "A106 Gr.B"; dr.PipeMatlType = "C";
             dr.DgnTempAccessor = 300m; dr.DgnLoadDownAccessor = load; dr.ThmlMoveUpAccessor = 20m; dr.InstTypeNo = instType;

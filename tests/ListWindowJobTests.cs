@@ -161,13 +161,14 @@ namespace BELLANIX.JALBEVAN.Tests
         }
 
         [Fact]
-        public void DrawingExport_HidesTheCodesColumns_AndItsImportWithAnEditedCellAndANewRow_Saves()
+        public void DrawingExport_HidesTheCodesColumns_AndItsImportWithAnUnchangedRowAnEditedCellAndANewRow_Saves()
         {
             App.Run(() =>
             {
                 Start();
                 var list = Tool<DrawingListForm>("Data_DrawingList");
                 var grid = App.Field<UltraGrid>(list, "ugDrawingList");
+                Row(grid, "T-01").Cells["Check"].Value = true;
                 Row(grid, "T-02").Cells["Check"].Value = true;
                 App.Answering(() => { App.Field<UltraButton>(list, "ubtnExportExcel").PerformClick(); Application.DoEvents(); }, DialogResult.OK, FileDialog(null));
                 string file = Directory.GetFiles(ProjectFolder("Export")).Single();
@@ -177,13 +178,13 @@ namespace BELLANIX.JALBEVAN.Tests
                 {
                     var sheet = book.Worksheet(1);
                     Assert.Equal(new[] { 1, 2, 18, 53 }, sheet.ColumnsUsed().Where(c => c.IsHidden).Select(c => c.ColumnNumber()).ToArray());
-                    Assert.Equal(2, sheet.LastRowUsed().RowNumber());
+                    Assert.Equal(3, sheet.LastRowUsed().RowNumber());
                     int title = sheet.Row(1).CellsUsed().Single(c => c.GetString() == "Title").Address.ColumnNumber;
                     int tagId = sheet.Row(1).CellsUsed().Single(c => c.GetString() == "TagID").Address.ColumnNumber;
-                    sheet.Cell(2, title).Value = "Edited";
-                    sheet.Row(2).CopyTo(sheet.Row(3));
-                    sheet.Cell(3, tagId).Value = Blank.Value;
-                    sheet.Cell(3, sheet.Row(1).CellsUsed().Single(c => c.GetString() == "TagNo").Address.ColumnNumber).Value = "T-05";
+                    sheet.Cell(3, title).Value = "Edited";
+                    sheet.Row(3).CopyTo(sheet.Row(4));
+                    sheet.Cell(4, tagId).Value = Blank.Value;
+                    sheet.Cell(4, sheet.Row(1).CellsUsed().Single(c => c.GetString() == "TagNo").Address.ColumnNumber).Value = "T-05";
                     book.Save();
                 }
 
@@ -193,7 +194,7 @@ namespace BELLANIX.JALBEVAN.Tests
                     statuses = App.Field<UltraGrid>(dlg, "ugPreview").Rows.Cast<UltraGridRow>().Select(r => (string)r.GetCellValue("ImportStatus")).ToArray();
                     App.Field<UltraButton>(dlg, "ubtnImport").PerformClick();
                 });
-                Assert.Equal(new[] { "Update", "Add" }, statuses);
+                Assert.Equal(new[] { "No change", "Update", "Add" }, statuses);
                 var drawings = App.Projects[_db].ProjectDataSet.GetDrawing();
                 Assert.Equal("Edited", drawings.Single(r => r.TagNo == "T-02").Title);
                 Assert.Equal("CS-A", drawings.Single(r => r.TagNo == "T-05").InstTypeNo);

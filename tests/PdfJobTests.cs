@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -93,6 +94,17 @@ namespace BELLANIX.JALBEVAN.Tests
             return null;
         }
 
+        // The control's part on the screen as the screen shows it, once its paints are done.
+        private static Bitmap Shown(Control control)
+        {
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Rectangle shown = Rectangle.Intersect(control.RectangleToScreen(control.ClientRectangle), Screen.PrimaryScreen.Bounds);
+            var shot = new Bitmap(shown.Width, shown.Height);
+            using (Graphics g = Graphics.FromImage(shot))
+                g.CopyFromScreen(shown.Location, Point.Empty, shot.Size);
+            return shot;
+        }
+
         // Presses a dialog's button as a user does.
         private static void Press(Form dialog, string text)
         {
@@ -120,6 +132,16 @@ namespace BELLANIX.JALBEVAN.Tests
                 Assert.Equal(100, view.Zoom);
                 App.Field<ToolStripComboBox>(preview, "tscboZoom").SelectedItem = "200";
                 Assert.Equal(200, view.Zoom);
+                // Scrolled (as pan and the zoom clicks scroll), the page is drawn at its new place.
+                Bitmap before = Shown(view);
+                view.ScrollPosition = new Point(72, 72);
+                Bitmap after = Shown(view);
+                for (int y = 0; y < after.Height - 100; y += 8)
+                    for (int x = 0; x < after.Width - 100; x += 8)
+                    {
+                        Assert.Equal(before.GetPixel(x + 72, y + 72), after.GetPixel(x, y));
+                        Assert.NotEqual(view.BackColor.ToArgb(), after.GetPixel(x, y).ToArgb());
+                    }
                 App.Call(preview, "tsbtnZoomIn_Click", null, EventArgs.Empty);
                 Assert.Equal(UserInteractiveWorkMode.ZoomIn, view.WorkMode);
                 App.Call(preview, "tsbtnPanScan_Click", null, EventArgs.Empty);

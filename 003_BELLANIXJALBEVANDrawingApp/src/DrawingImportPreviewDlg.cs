@@ -291,8 +291,10 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             {
                 object value = drImport[columnName];
                 object current = drDrawing[columnName];
+                // A date read back from the sheet keeps only milliseconds.
                 bool same = value.Equals(current)
-                    || (drDrawing.Table.Columns[columnName].DataType == typeof(string) && value.ToString() == current.ToString());
+                    || (drDrawing.Table.Columns[columnName].DataType == typeof(string) && value.ToString() == current.ToString())
+                    || (value is DateTime && current is DateTime && Math.Abs(((DateTime)value - (DateTime)current).TotalMilliseconds) < 1);
                 if (!same && !(drDrawing.RowState == DataRowState.Detached && value == DBNull.Value))
                 {
                     drDrawing[columnName] = value;

@@ -198,7 +198,8 @@ namespace O2S.Components.PDFView4NET
                         Marshal.Copy(bgra, row * width * 4, bits.Scan0 + row * bits.Stride, width * 4);
                     layer.UnlockBits(bits);
 
-                    Bitmap image = new Bitmap(width, height, PixelFormat.Format24bppRgb);
+                    // 32 bits: Mono's double buffer draws nothing of a 24-bit image scrolled past its top or left.
+                    Bitmap image = new Bitmap(width, height, PixelFormat.Format32bppRgb);
                     using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(image))
                     {
                         g.Clear(Color.White);
