@@ -29,9 +29,8 @@ namespace BELLANIX.JALBEVAN.CatalogData
                 if (bomItem.SelCodeStatus != "OK" || bomItem.ModelCodeStatus != "OK" || bomItem.SizeStatus != "OK")
                     continue;
 
-                // Marks the item as started; any item that matches no branch below, or an EA
-                // spring nut with no Weight row, keeps this value, which shows that no weight rule
-                // was applied.
+                // Marks the item as started; any item that matches no branch below keeps this
+                // value, which shows that no weight rule was applied.
                 bomItem.WgtStatus = "BEGIN:Weight";
                 // An unknown SelCode is reported as an internal error but leaves WgtStatus at
                 // "BEGIN:Weight" instead of a HOLD status.
@@ -87,8 +86,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
                 // Spring Nut (BM, FS [Hanger Rod Supplementary Materials])
                 else if (Regex.IsMatch(bomItem.SelCode, @"^\*SN_H_(EA|FA)$"))
                 {
-                    // If the base Weight row is missing, nothing is logged and WgtStatus stays
-                    // "BEGIN:Weight".
+                    // If the base Weight row is missing, the item is reported and put on hold.
                     CatalogDataSet.ItemDim_ModelCodeRow itdr = _tdsCatalog.ItemDim_ModelCode.FindByModelCodeSizeCodeDimName(
                         bomItem.ModelCode, bomItem.Size, "Weight");
                     if (itdr != null)
@@ -160,6 +158,14 @@ namespace BELLANIX.JALBEVAN.CatalogData
                                 bomItem.WgtStatus = "OK";
                             }
                         }
+                    }
+                    else
+                    {
+                        string strMsg = string.Format("[{0}] {1} ({2}) : Could not find weight. ItemDim_ModelCode(SizeCode={3})",
+                            bomItem.PartNo, bomItem.ModelCode, bomItem.SelCode, bomItem.Size);
+                        misr.AddMessage(strMsg);
+                        misr.AddLog(strMsg);
+                        bomItem.WgtStatus = "HOLD:Weight_Not_Found";
                     }
                 }
                 // Spring Hanger (SH, FS)          : SS1501, SS1504, SS1506, SS1507
@@ -281,11 +287,9 @@ namespace BELLANIX.JALBEVAN.CatalogData
                         decimal[] decSizes = matches.Cast<Match>().SelectMany(m1 => 
                             m1.Groups.Cast<Group>().Skip(1).Where(g1 => g1.Success && decimal.TryParse(g1.Value, out dDummy))).Select(
                             g1 => decimal.Parse(g1.Value)).ToArray();
-                        // ToArray never returns null, so an empty match set gives the seed 1.0;
-                        // that would pass the threshold below only if the Size contains no match
-                        // at all and the earlier default were overwritten, but the seed keeps 1
-                        // when the array is empty.
-                        if (decSizes != null)
+                        // An empty match set is skipped, so the product stays 0 instead of taking
+                        // the seed 1.0.
+                        if (decSizes.Length > 0)
                             ndSize = decSizes.Aggregate(1.0M, (x,y) => x * y);
                     }
                     // The threshold catches both an unparsable size (product 0) and a near-zero
