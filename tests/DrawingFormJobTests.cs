@@ -391,7 +391,7 @@ namespace BELLANIX.JALBEVAN.Tests
             {
                 Start();
                 var f = NewVS("VS-1");
-                Set(f, "uteHydroTestLoad", "1000", "uteDgnPressure", "10");
+                Set(f, "uteHydroTestLoad", "1000", "uteDgnPressure", "10", "uteLocationEW1", "12.7");
                 Click(f, "ubtnSearch");
                 Func<string[], string> texts = names => string.Join(" ", names.Select(n => Text(f, n)));
 
@@ -404,12 +404,15 @@ namespace BELLANIX.JALBEVAN.Tests
                 Set(f, "uopsLengthUnit", "in");
                 Assert.Equal("0.79 39.37 59.06 1.57", texts(new[] { "uteThmlMvt_U", "uteDimA", "uteEL1", "uteHotSettingPos" }));
                 Set(f, "uopsLengthUnit", "mm");
-                Assert.Equal("20.0 1000", texts(new[] { "uteThmlMvt_U", "uteDimA" }));
+                Assert.Equal("20.0 1000 13", texts(new[] { "uteThmlMvt_U", "uteDimA", "uteLocationEW1" }));
                 Set(f, "uopsTemperatureUnit", "Fahrenheit", "uopsPressureUnit", "psi");
                 Assert.Equal("572 °F 145 psi", texts(new[] { "uteDgnTemp", "ulblDgnTempUnit", "uteDgnPressure", "ulblDgnPressureUnit" }));
                 // Item weight: the BOM weighed again in lb.
                 Set(f, "uopsItemWeightUnit", "lb");
                 Assert.Equal(78.2633m, f.BOM.First().UnitWgt);
+                // A location converts from its kept value, not from the 13 mm shown.
+                Set(f, "uopsLengthUnit", "in");
+                Assert.Equal("0.50", Text(f, "uteLocationEW1"));
                 App.Close();
             });
         }

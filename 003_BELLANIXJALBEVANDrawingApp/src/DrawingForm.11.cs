@@ -274,10 +274,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 uteLocationEW1.Tag = uteLocationEW1.Tag == null ? uteLocationEW1.Value : uteLocationEW1.Tag;
                 decimal? convertValue = Value.ConvertUnit(Value.ToDecimal(uteLocationEW1.Tag), convertUnitFrom, convertUnitTo);
                 uteLocationEW1.Tag = convertValue;
-                // This field's text is formatted from its own Value converted with the same units,
-                // separately from the Tag written on line 250.
-                uteLocationEW1.Text = Value.Format(Value.ConvertUnit(Value.ToDecimal(uteLocationEW1.Value), convertUnitFrom,
-                    convertUnitTo), _strLengthFormat);
+                // Only the text is rounded; the Tag keeps the converted value for the next switch.
+                uteLocationEW1.Text = Value.Format(convertValue, _strLengthFormat);
             }
             if (!string.IsNullOrEmpty(uteLocationEW2.Text))
             {
