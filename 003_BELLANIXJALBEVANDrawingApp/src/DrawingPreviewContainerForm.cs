@@ -23,8 +23,10 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 
         private void DrawingPreviewContainerForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             this.Hide();
-            // Cancelling every close, whatever the reason, keeps the form and its preview tabs
+            // Cancelling a close by the user keeps the form and its preview tabs
             // alive so it can be shown again.
             e.Cancel = true;
         }
