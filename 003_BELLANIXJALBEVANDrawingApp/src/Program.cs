@@ -177,8 +177,9 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 request.Method = "HEAD";
                 request.Timeout = 10000;
                 var response = (HttpWebResponse)request.GetResponse();
+                bool isOk = response.StatusCode == HttpStatusCode.OK;
                 response.Close();
-                return response.StatusCode == HttpStatusCode.OK;
+                return isOk;
             }
             catch { }
             return false;
@@ -243,7 +244,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                                 long timestamp = Convert.ToInt64(xaTimestamp.Value);
 
                                 string LocalFile = Path.Combine(DataPath, filename.Replace("/", "\\"));
-                                string RemoteFile = string.Format("http://{0}:{1}/{2}/{3}", CatUpdateLinkUri.Host, CatUpdateLinkUri.Port, FolderName, filename);
+                                string RemoteFile = string.Format("{0}://{1}:{2}/{3}/{4}", CatUpdateLinkUri.Scheme, CatUpdateLinkUri.Host, CatUpdateLinkUri.Port, FolderName, filename);
 
                                 try
                                 {
