@@ -302,6 +302,12 @@ namespace BELLANIX.JALBEVAN.Tests
                     Assert.Equal(new[] { "+X/-X", "-X/+X", "+Z/-Z", "-Z/+Z" }, eastWest.Items.Cast<ValueListItem>().Select(i => (string)i.DataValue));
                     App.Call(dlg, "ucbeEastWestDirection_AfterCloseUp", eastWest, EventArgs.Empty);
                     Assert.Equal(pairs, eastWest.Items.Cast<ValueListItem>().Select(i => (string)i.DataValue));
+                    // With east/west cleared, north/south still opens with all pairs and takes a pick.
+                    eastWest.Value = null;
+                    var northSouth = App.Field<UltraComboEditor>(dlg, "ucbeNorthSouthDirection");
+                    App.Call(dlg, "ucbeNorthSouthDirection_BeforeDropDown", northSouth, new CancelEventArgs());
+                    Assert.Equal(pairs.Length, northSouth.Items.Count);
+                    northSouth.Value = "+Y/-Y";
 
                     Assert.Equal(new[] { "[Project No.] is required." }, App.Answering(App.Field<UltraButton>(dlg, "ubtnSaveAndClose").PerformClick, DialogResult.OK));
                     Assert.NotEqual(DialogResult.OK, dlg.DialogResult);
