@@ -475,7 +475,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 
                 // Project columns that are not remapped print bold at size 15 under their own
                 // column name, and only if the catalog has that label.
-                DrawBorderText(columnName, columnValue, true, 15);//PDF4Net에서 제공하는 text 그려내는 기능..
+                DrawBorderText(columnName, columnValue, true, Const.TitleBlockTextSize);//PDF4Net에서 제공하는 text 그려내는 기능..
             }
 
             CatalogDataSet.InstTypeRow instTypeRow = Program.Catalog.InstType.FindByInstTypeCode(_drDrawing.InstTypeNo);
@@ -489,7 +489,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             foreach (DataColumn dc in _drDrawing.Table.Columns)
             {
                 bool isBold = false;//PDF text Font Bold 결정변수
-                double size = 8;//PDF text Font Size 결정변수
+                double size = Const.DefaultTextSize;//PDF text Font Size 결정변수
 
                 //문서에서 도면에 해당하는 컬럼 이름
                 string columnName = dc.ColumnName;
@@ -733,24 +733,24 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 else if (columnName == "Title")
                 {
                     isBold = true;
-                    size = 15;
+                    size = Const.TitleBlockTextSize;
                 }
                 else if (columnName == "DwgNo")
                 {
                     isBold = true;
-                    size = 12;
+                    size = Const.DrawingInfoTextSize;
 
                 }
                 else if (columnName == "RevNo")
                 {
                     isBold = true;
-                    size = 12;
+                    size = Const.DrawingInfoTextSize;
 
                 }
                 else if (columnName == "TagNo")
                 {
                     isBold = true;
-                    size = 12;
+                    size = Const.DrawingInfoTextSize;
 
                 }
                 else if (columnName == "SetQty")
@@ -766,10 +766,10 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 //=========원점표시================//
                 if (_drDrawing.PrintLocationYN == "Y")
                 {
-                    DrawBorderText("T1", _drDrawing.LocationT1, false, 8);//원점 표시 T1
-                    DrawBorderText("T2", _drDrawing.LocationT2, false, 8);//원점 표시 T2
-                    DrawBorderText("S1", _drDrawing.LocationS1, false, 8);//원점 표시 S1
-                    DrawBorderText("S2", _drDrawing.LocationS2, false, 8);//원점 표시 S2
+                    DrawBorderText("T1", _drDrawing.LocationT1, false, Const.DefaultTextSize);//원점 표시 T1
+                    DrawBorderText("T2", _drDrawing.LocationT2, false, Const.DefaultTextSize);//원점 표시 T2
+                    DrawBorderText("S1", _drDrawing.LocationS1, false, Const.DefaultTextSize);//원점 표시 S1
+                    DrawBorderText("S2", _drDrawing.LocationS2, false, Const.DefaultTextSize);//원점 표시 S2
 
                     //원점 기준 표시
                     if (_drDrawing.LocationEW1Accessor != null ||
@@ -818,7 +818,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                         vector = ptCenter - ptEnd;
                         DrawSub_DimArrow(vector, ptEnd);
 
-                        _font.Size = 8;
+                        _font.Size = Const.DefaultTextSize;
                         double x_ = (ptCenter.X + ptStart.X) * 0.5;
                         double y_ = ptCenter.Y - 5.0;
                         _page.Canvas.DrawText(Value.Format(_drDrawing.LocationEW1Accessor, _strLengthFormat), _font, _bluePen, _blueBrush, x_, y_, 0, PDFTextAlign.Center);
@@ -899,8 +899,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                             decimal? load2 = Value.ConvertUnit(vsRow.LoadMax, "kgf", _drDrawing.LoadUnit);
 
                             strValue = string.Format("{0} ~ {1}", Value.Format(load1, _strLoadFormat), Value.Format(load2, _strLoadFormat));
-                            DrawBorderText("LoadRange", strValue, false, 8);
-                            DrawBorderText("LoadRangeUnit", _drDrawing.LoadUnit, false, 8);
+                            DrawBorderText("LoadRange", strValue, false, Const.DefaultTextSize);
+                            DrawBorderText("LoadRangeUnit", _drDrawing.LoadUnit, false, Const.DefaultTextSize);
                         }
                     }
                 }
@@ -913,26 +913,26 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                         // a hot load of 1200 prints "1200 ± 120" in the load format.
                         decimal? tolerance = hotLoad / 10.0m;
                         strValue = string.Format("{0} ± {1}", Value.Format(hotLoad, _strLoadFormat), Value.Format(tolerance, _strLoadFormat));
-                        DrawBorderText("LoadRange", strValue, false, 8);
-                        DrawBorderText("LoadRangeUnit", _drDrawing.LoadUnit, false, 8);
+                        DrawBorderText("LoadRange", strValue, false, Const.DefaultTextSize);
+                        DrawBorderText("LoadRangeUnit", _drDrawing.LoadUnit, false, Const.DefaultTextSize);
                     }
                 }
 
                 if (_drDrawing.InsulThkAccessor != null)
                 {
-                    DrawBorderText("InsulThkUnit", _drDrawing.LengthUnit, false, 8);
+                    DrawBorderText("InsulThkUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                 }
                 if (_drDrawing.DgnTempAccessor != null)
                 {
-                    DrawBorderText("DgnTempUnit", ConvertTemperatureUnit(_drDrawing.TemperatureUnit), false, 8);
+                    DrawBorderText("DgnTempUnit", ConvertTemperatureUnit(_drDrawing.TemperatureUnit), false, Const.DefaultTextSize);
                 }
                 if (_drDrawing.HydroTestLoadAccessor != null)
                 {
-                    DrawBorderText("HTLoadUnit", _drDrawing.LoadUnit, false, 8);
+                    DrawBorderText("HTLoadUnit", _drDrawing.LoadUnit, false, Const.DefaultTextSize);
                 }
                 if (_drDrawing.ColdLoadAccessor != null)
                 {
-                    DrawBorderText("ColdLoadUnit", _drDrawing.LoadUnit, false, 8);
+                    DrawBorderText("ColdLoadUnit", _drDrawing.LoadUnit, false, Const.DefaultTextSize);
                 }
                 // The cold and hot point units are printed only for variable springs, even when
                 // the constant spring field is the one set. The else-if means the setting position
@@ -941,36 +941,36 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 {
                     if (instTypeCategory == InstTypeCategory.VSPRING)
                     {
-                        DrawBorderText("ColdPtUnit", _drDrawing.LengthUnit, false, 8);
+                        DrawBorderText("ColdPtUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                     }
                 }
                 else if (_drDrawing.ColdSettingPosAccessor != null)
                 {
                     if (instTypeCategory == InstTypeCategory.VSPRING)
                     {
-                        DrawBorderText("ColdPtUnit", _drDrawing.LengthUnit, false, 8);
+                        DrawBorderText("ColdPtUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                     }
                 }
                 if (_drDrawing.DgnPressureAccessor != null)
                 {
-                    DrawBorderText("DgnPressureUnit", ConvertPressureUnit(_drDrawing.PressureUnit), false, 8);
+                    DrawBorderText("DgnPressureUnit", ConvertPressureUnit(_drDrawing.PressureUnit), false, Const.DefaultTextSize);
                 }
                 if (_drDrawing.HotLoadAccessor != null)
                 {
-                    DrawBorderText("HotLoadUnit", _drDrawing.LoadUnit, false, 8);
+                    DrawBorderText("HotLoadUnit", _drDrawing.LoadUnit, false, Const.DefaultTextSize);
                 }
                 if (_drDrawing.CSHotPointAccessor != null)
                 {
                     if (instTypeCategory == InstTypeCategory.VSPRING)
                     {
-                        DrawBorderText("HotPtUnit", _drDrawing.LengthUnit, false, 8);
+                        DrawBorderText("HotPtUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                     }
                 }
                 else if (_drDrawing.HotSettingPosAccessor != null)
                 {
                     if (instTypeCategory == InstTypeCategory.VSPRING)
                     {
-                        DrawBorderText("HotPtUnit", _drDrawing.LengthUnit, false, 8);
+                        DrawBorderText("HotPtUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                     }
                 }
 
@@ -978,21 +978,21 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 {
                     if (instTypeCategory == InstTypeCategory.SNUBBER)
                     {
-                        DrawBorderText("SNColdPtUnit", _drDrawing.LengthUnit, false, 8);
+                        DrawBorderText("SNColdPtUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                     }
                 }
                 if (_drDrawing.SNDgnLoadAccessor != null)
                 {
                     if (instTypeCategory == InstTypeCategory.SNUBBER)
                     {
-                        DrawBorderText("SNDgnLoadUnit", _drDrawing.LoadUnit, false, 8);
+                        DrawBorderText("SNDgnLoadUnit", _drDrawing.LoadUnit, false, Const.DefaultTextSize);
                     }
                 }
                 if (_drDrawing.SNHotPointAccessor != null)
                 {
                     if (instTypeCategory == InstTypeCategory.SNUBBER)
                     {
-                        DrawBorderText("SNHotPtUnit", _drDrawing.LengthUnit, false, 8);
+                        DrawBorderText("SNHotPtUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                     }
                 }
                 // This block repeats the one above and draws the same label a second time at the
@@ -1001,46 +1001,46 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 {
                     if (instTypeCategory == InstTypeCategory.SNUBBER)
                     {
-                        DrawBorderText("SNHotPtUnit", _drDrawing.LengthUnit, false, 8);
+                        DrawBorderText("SNHotPtUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                     }
                 }
                 if (_drDrawing.SNDgnStrokeAccessor != null)
                 {
                     if (instTypeCategory == InstTypeCategory.SNUBBER)
                     {
-                        DrawBorderText("SNMvtUnit", _drDrawing.LengthUnit, false, 8);
+                        DrawBorderText("SNMvtUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                     }
                 }
                 if (_drDrawing.SNRatedLoadAccessor != null)
                 {
                     if (instTypeCategory == InstTypeCategory.SNUBBER)
                     {
-                        DrawBorderText("SNRatedLoadUnit", _drDrawing.LoadUnit, false, 8);
+                        DrawBorderText("SNRatedLoadUnit", _drDrawing.LoadUnit, false, Const.DefaultTextSize);
                     }
                 }
                 if (_drDrawing.SNRatedStrokeAccessor != null)
                 {
                     if (instTypeCategory == InstTypeCategory.SNUBBER)
                     {
-                        DrawBorderText("SNStrokeSizeUnit", _drDrawing.LengthUnit, false, 8);
+                        DrawBorderText("SNStrokeSizeUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                     }
                 }
 
                 //============스프링 레이트 유닛==================//
                 if (_drDrawing.VSSpringRateAccessor != null)
                 {
-                    DrawBorderText("SpringRateUnit", string.Format("{0}/{1}", _drDrawing.LoadUnit, _drDrawing.LengthUnit), false, 8);
+                    DrawBorderText("SpringRateUnit", string.Format("{0}/{1}", _drDrawing.LoadUnit, _drDrawing.LengthUnit), false, Const.DefaultTextSize);
                 }
                 //============토탈 트레블 유닛========================//
                 if (string.IsNullOrEmpty(_drDrawing.CSTotalTravel) == false)
                 {
-                    DrawBorderText("TotTrvlUnit", _drDrawing.LengthUnit, false, 8);
+                    DrawBorderText("TotTrvlUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
                 }
 
                 //==============단위 표시(load,Wgt,pipeMvt)======================//
-                DrawBorderText("DgnLoadUnit", _drDrawing.LoadUnit, false, 8);
-                DrawBorderText("PipeMvtUnit", _drDrawing.LengthUnit, false, 8);
-                DrawBorderText("WgtUnit", _drDrawing.ItemWeightUnit, false, 8);
+                DrawBorderText("DgnLoadUnit", _drDrawing.LoadUnit, false, Const.DefaultTextSize);
+                DrawBorderText("PipeMvtUnit", _drDrawing.LengthUnit, false, Const.DefaultTextSize);
+                DrawBorderText("WgtUnit", _drDrawing.ItemWeightUnit, false, Const.DefaultTextSize);
 
                 //=============스프링 추가공정====================//
                 strValue = "";
@@ -1083,7 +1083,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                         // The "7." prefix is written into the text itself, so the note number is
                         // fixed by this line and not by the template.
                         strValue = "7.   OFFSET : " + strValue;
-                        DrawBorderText("Offset", strValue, false, 8);
+                        DrawBorderText("Offset", strValue, false, Const.DefaultTextSize);
                     }
                 }
                 else if (_drProject.PermissibleAngleAccessor != null && (_drDrawing.OffsetAngleSouthAccessor != null ||
@@ -1124,7 +1124,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                     if (!string.IsNullOrEmpty(strValue))
                     {
                         strValue = "7.   OFFSET : " + strValue;
-                        DrawBorderText("Offset", strValue, false, 8);
+                        DrawBorderText("Offset", strValue, false, Const.DefaultTextSize);
                     }
                 }
 
@@ -1134,7 +1134,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 // left blank.
                 if (drAdjustable != null)
                 {
-                    DrawBorderText("AdjustableLength", Value.ToString(drAdjustable.AdjustableLength), false, 8);
+                    DrawBorderText("AdjustableLength", Value.ToString(drAdjustable.AdjustableLength), false, Const.DefaultTextSize);
                 }
 
                 //===========특이사항=======================//
@@ -1187,7 +1187,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 
                     columnName = string.Format("RevNo:{0}", (Index + 1).ToString());
                     object columnValue = dtTemp.Rows[Index]["RevNo"];
-                    DrawBorderText(columnName, columnValue, false, 7);
+                    DrawBorderText(columnName, columnValue, false, Const.RevHistTextSize);
 
                     columnName = string.Format("RevDt:{0}", (Index + 1).ToString());
                     columnValue = dtTemp.Rows[Index]["RevDate"];
@@ -1195,24 +1195,24 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                     // which would throw on an empty string. Non-empty values must parse as dates.
                     if (!string.IsNullOrEmpty(columnValue.ToString()))
                     {
-                        DrawBorderText(columnName, Convert.ToDateTime(columnValue).ToString("yyyy-MM-dd"), false, 7);
+                        DrawBorderText(columnName, Convert.ToDateTime(columnValue).ToString("yyyy-MM-dd"), false, Const.RevHistTextSize);
                     }
                     
                     columnName = string.Format("RevDesc:{0}", (Index + 1).ToString());
                     columnValue = dtTemp.Rows[Index]["RevDesc"].ToString();
-                    DrawBorderText(columnName, columnValue, false, 7);
+                    DrawBorderText(columnName, columnValue, false, Const.RevHistTextSize);
 
                     columnName = string.Format("Prepared:{0}", (Index + 1).ToString());
                     columnValue = dtTemp.Rows[Index]["Prepared"].ToString();
-                    DrawBorderText(columnName, columnValue, false, 7);
+                    DrawBorderText(columnName, columnValue, false, Const.RevHistTextSize);
 
                     columnName = string.Format("Checked:{0}", (Index + 1).ToString());
                     columnValue = dtTemp.Rows[Index]["Checked"].ToString();
-                    DrawBorderText(columnName, columnValue, false, 7);
+                    DrawBorderText(columnName, columnValue, false, Const.RevHistTextSize);
 
                     columnName = string.Format("Approved:{0}", (Index + 1).ToString());
                     columnValue = dtTemp.Rows[Index]["Approved"].ToString();
-                    DrawBorderText(columnName, columnValue, false, 7);
+                    DrawBorderText(columnName, columnValue, false, Const.RevHistTextSize);
                 }
 
                 //===========BOM 리스트=======================// 
@@ -1277,12 +1277,12 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                                     break;
                             }
 
-                            DrawBorderText(columnName, obj, false, 8);
+                            DrawBorderText(columnName, obj, false, Const.DefaultTextSize);
                         }
                         countNo++;
                     }
                     //토탈 출력
-                    DrawBorderText("TotalWgt", GetTotalWgt(), false, 8);
+                    DrawBorderText("TotalWgt", GetTotalWgt(), false, Const.DefaultTextSize);
                 }
             }
         }
@@ -1354,11 +1354,11 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                     // are skipped entirely.
                     if (_dtDim[i].DimValueAccessor > cutOffValue)
                     {
-                        DrawDimText(instTypeNo, dimName, dimValue, _bluePen, _blueBrush, false, 10, partNo);
+                        DrawDimText(instTypeNo, dimName, dimValue, _bluePen, _blueBrush, false, Const.DimTextSize, partNo);
                     }
                     else
                     {
-                        DrawDimText(instTypeNo, dimName, dimValue, _redPen, _redBrush, false, 10, partNo);
+                        DrawDimText(instTypeNo, dimName, dimValue, _redPen, _redBrush, false, Const.DimTextSize, partNo);
                     }
 
                 }
