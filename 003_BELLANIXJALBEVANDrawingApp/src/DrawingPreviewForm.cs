@@ -492,57 +492,57 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             // present. Only the label of an empty value is left out.
             if(!String.IsNullOrEmpty(EW1) || !String.IsNullOrEmpty(EW2) || !String.IsNullOrEmpty(NS1) || !String.IsNullOrEmpty(NS2))
             {
-                System.Windows.Point ptθ, ptMid, ptΦ;
-                ptθ = new System.Windows.Point();
+                System.Windows.Point ptStart, ptMid, ptEnd;
+                ptStart = new System.Windows.Point();
                 ptMid = new System.Windows.Point();
-                ptΦ = new System.Windows.Point();
+                ptEnd = new System.Windows.Point();
 
                 var borderTextCoordRow = _dtBorderTextCoord.FirstOrDefault(tdr1 => tdr1.TextLabel == "EW1");
                 if (borderTextCoordRow != null)
                 {
-                    ptθ.X = borderTextCoordRow.X;
-                    ptθ.Y = borderTextCoordRow.Y;
+                    ptStart.X = borderTextCoordRow.X;
+                    ptStart.Y = borderTextCoordRow.Y;
                 }
                 borderTextCoordRow = _dtBorderTextCoord.FirstOrDefault(tdr1 => tdr1.TextLabel == "EW2");
                 if (borderTextCoordRow != null)
                 {
-                    ptΦ.X = borderTextCoordRow.X;
-                    ptΦ.Y = borderTextCoordRow.Y;
+                    ptEnd.X = borderTextCoordRow.X;
+                    ptEnd.Y = borderTextCoordRow.Y;
                 }
                 // The EW midpoint takes the EW2 row's Y, so the EW1 half is level only when both
                 // rows share the same Y. A missing coordinate row leaves its point at (0, 0).
-                ptMid.X = (ptΦ.X + ptθ.X) * 0.5;
-                ptMid.Y = ptΦ.Y;
+                ptMid.X = (ptEnd.X + ptStart.X) * 0.5;
+                ptMid.Y = ptEnd.Y;
 
 
-                _pdfDocument.Pages[0].Canvas.DrawLine(_bluePen, WPointToDPoint(ptθ), WPointToDPoint(ptMid));
-                _pdfDocument.Pages[0].Canvas.DrawLine(_bluePen, WPointToDPoint(ptMid), WPointToDPoint(ptΦ));
+                _pdfDocument.Pages[0].Canvas.DrawLine(_bluePen, WPointToDPoint(ptStart), WPointToDPoint(ptMid));
+                _pdfDocument.Pages[0].Canvas.DrawLine(_bluePen, WPointToDPoint(ptMid), WPointToDPoint(ptEnd));
 
                 // Each half-line gets an arrowhead at both of its ends, giving arrows pointing
                 // outwards at EW1, the midpoint and EW2.
-                var vecDimDir = ptθ - ptMid;
+                var vecDimDir = ptStart - ptMid;
                 DrawSub_DimArrow(vecDimDir, ptMid);
-                vecDimDir = ptMid - ptθ;
-                DrawSub_DimArrow(vecDimDir, ptθ);
+                vecDimDir = ptMid - ptStart;
+                DrawSub_DimArrow(vecDimDir, ptStart);
 
-                vecDimDir = ptΦ - ptMid;
+                vecDimDir = ptEnd - ptMid;
                 DrawSub_DimArrow(vecDimDir, ptMid);
-                vecDimDir = ptMid - ptΦ;
-                DrawSub_DimArrow(vecDimDir, ptΦ);
+                vecDimDir = ptMid - ptEnd;
+                DrawSub_DimArrow(vecDimDir, ptEnd);
 
 
 
                 if(!String.IsNullOrEmpty(EW1))
                 {
                     // EW labels are centred over their own half-line, 5 above the line's Y.
-                    double tmpX = (ptMid.X + ptθ.X) * 0.5;
+                    double tmpX = (ptMid.X + ptStart.X) * 0.5;
                     double tmpY = ptMid.Y - 5;
                     _pdfDocument.Pages[0].Canvas.DrawText(EW1, _font, _bluePen, _blueBrush, tmpX, tmpY, 0, PDFTextAlign.MiddleCenter);
                 }
 
                 if(!String.IsNullOrEmpty(EW2))
                 {
-                    double tmpX = (ptMid.X + ptΦ.X) * 0.5;
+                    double tmpX = (ptMid.X + ptEnd.X) * 0.5;
                     double tmpY = ptMid.Y - 5;
                     _pdfDocument.Pages[0].Canvas.DrawText(EW2, _font, _bluePen, _blueBrush, tmpX, tmpY, 0, PDFTextAlign.MiddleCenter);
                 }
@@ -641,7 +641,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             // Title block texts are drawn bold at size 15. The size and weight assignments below
             // set the font for each following section, so their order matters.
             _font.Bold = true;
-            _font.Size = 15;
+            _font.Size = Const.TitleBlockTextSize;
 
             strValue = _drawingForm.ProjectOwner;
             if (!string.IsNullOrEmpty(strValue))
@@ -668,7 +668,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             }
 
             _font.Bold = false;
-            _font.Size = 12;
+            _font.Size = Const.DrawingInfoTextSize;
 
             strValue = _drawingForm.DwgNo;
             if (!string.IsNullOrEmpty(strValue))
@@ -688,7 +688,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 DrawBorderText("TagNo", strValue);
             }
             _font.Bold = false;
-            _font.Size = 7;
+            _font.Size = Const.RevHistTextSize;
 
             // Revision rows map by position to border labels such as "RevNo:1" and "RevDt:1". A
             // row with no matching coordinate row is silently skipped by DrawBorderText. Only as
@@ -727,7 +727,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             }
 
             _font.Bold = false;
-            _font.Size = 8;
+            _font.Size = Const.DefaultTextSize;
 
             strValue = _drawingForm.PipeMatl;
             if (!string.IsNullOrEmpty(strValue))
@@ -1233,7 +1233,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 string adjustabledPartNo = string.Empty;
 
                 _font.Bold = false;
-                _font.Size = 10;
+                _font.Size = Const.DimTextSize;
 
                 // The first BOM definition flagged AdjustableYN "Y" for this type supplies the
                 // part number. DrawDimText uses it to mark dimensions whose expression references
