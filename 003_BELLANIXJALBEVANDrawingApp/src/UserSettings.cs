@@ -93,10 +93,10 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             XElement root = XElement.Load(config);
             if (root != null)
             {
-                var tWorkingFolder = root.Element("CatalogDataUpdateURL");
-                if (tWorkingFolder != null)
+                var tCatalogDataUpdateURL = root.Element("CatalogDataUpdateURL");
+                if (tCatalogDataUpdateURL != null)
                 {
-                    result = tWorkingFolder.Value;
+                    result = tCatalogDataUpdateURL.Value;
                 }
             }
             return result;
@@ -127,13 +127,13 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 {
                     // The ToList snapshot lets entries be removed while looping; removing from the
                     // live Elements sequence would disturb the enumeration.
-                    foreach (var tPriority in projectListNode.Elements("Project").ToList())
+                    foreach (var projectNode in projectListNode.Elements("Project").ToList())
                     {
-                        string tProject = tPriority.Value;
+                        string tProject = projectNode.Value;
                         // Check if the file exists
                         if (!File.Exists(tProject))
                         {
-                            tPriority.Remove();
+                            projectNode.Remove();
                         }
                         else
                         {
@@ -172,9 +172,9 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 }
                 else
                 {
-                    XElement tPriority = new XElement("LastOpenProjects");
-                    root.Add(tPriority);
-                    tPriority.Add(new XElement("Project", project));
+                    XElement tLastOpenProjects = new XElement("LastOpenProjects");
+                    root.Add(tLastOpenProjects);
+                    tLastOpenProjects.Add(new XElement("Project", project));
                 }
             }
             root.Save(config);
@@ -203,11 +203,11 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 {
                     foreach (var project in projects)
                     {
-                        foreach (var tPriority in projectListNode.Elements("Project").ToList())
+                        foreach (var projectNode in projectListNode.Elements("Project").ToList())
                         {
-                            if (project == tPriority.Value)
+                            if (project == projectNode.Value)
                             {
-                                tPriority.Remove();
+                                projectNode.Remove();
                             }
                         }
                     }
@@ -237,12 +237,12 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             XElement root = XElement.Load(config);
             if (root != null)
             {
-                var projectListNode = root.Element("FavoriteInstallationTypes");
-                if (projectListNode != null)
+                var favoriteListNode = root.Element("FavoriteInstallationTypes");
+                if (favoriteListNode != null)
                 {
-                    foreach (var tPriority in projectListNode.Elements("InstallationType"))
+                    foreach (var installationTypeNode in favoriteListNode.Elements("InstallationType"))
                     {
-                        string tInstallationType = tPriority.Value;
+                        string tInstallationType = installationTypeNode.Value;
                         result.Add(tInstallationType);
                     }
                 }
@@ -269,16 +269,16 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             XElement root = XElement.Load(config);
             if (root != null)
             {
-                var projectListNode = root.Element("FavoriteInstallationTypes");
-                if (projectListNode != null)
+                var favoriteListNode = root.Element("FavoriteInstallationTypes");
+                if (favoriteListNode != null)
                 {
-                    projectListNode.Add(new XElement("InstallationType", installationType));
+                    favoriteListNode.Add(new XElement("InstallationType", installationType));
                 }
                 else
                 {
-                    XElement tPriority = new XElement("FavoriteInstallationTypes");
-                    root.Add(tPriority);
-                    tPriority.Add(new XElement("InstallationType", installationType));
+                    XElement tFavoriteInstallationTypes = new XElement("FavoriteInstallationTypes");
+                    root.Add(tFavoriteInstallationTypes);
+                    tFavoriteInstallationTypes.Add(new XElement("InstallationType", installationType));
                 }
             }
             root.Save(config);
@@ -302,14 +302,14 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             XElement root = XElement.Load(config);
             if (root != null)
             {
-                var projectListNode = root.Element("FavoriteInstallationTypes");
-                if (projectListNode != null)
+                var favoriteListNode = root.Element("FavoriteInstallationTypes");
+                if (favoriteListNode != null)
                 {
-                    foreach (var tPriority in projectListNode.Elements("InstallationType").ToList())
+                    foreach (var installationTypeNode in favoriteListNode.Elements("InstallationType").ToList())
                     {
-                        if (installationType == tPriority.Value)
+                        if (installationType == installationTypeNode.Value)
                         {
-                            tPriority.Remove();
+                            installationTypeNode.Remove();
                         }
                     }
                 }
