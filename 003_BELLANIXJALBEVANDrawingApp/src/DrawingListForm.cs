@@ -855,7 +855,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp {
                 return false;
             }
 
-            // ISSUE.37 Design Load, Thermal Movement, Variability Requirement의 입력 여부 => Installation Type에 따라 on/off됨
+            // Design Load, Thermal Movement, Variability Requirement의 입력 여부 => Installation Type에 따라 on/off됨
             if (instTypeCategory == InstTypeCategory.VS) {
                 if (tplDgnLoad == null || (tplDgnLoad.D == null && tplDgnLoad.U == null)) {
                     log = "[Design Load] not specified.";
@@ -1437,8 +1437,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp {
                     var pdfFilename = Path.Combine(dirPath, string.Format("{0}_{1}.pdf", ugr.GetCellValue("TagNo"), ugr.GetCellValue("RevNo")));
                     pdm.Save(pdfFilename);
                     
-					// Check is cleared only after the file is saved, so a row whose save throws
-					// stays checked.
+					// Check is cleared once the file is saved; Save shows its own errors and does not
+					// throw.
 					ugr.Cells["Check"].Value = false;
                 }
 
