@@ -596,8 +596,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             ucbeProjectList.Items.Clear();
             foreach (string dbFileName in UserSettings.GetLastOpenProjects())
             {
-                // A recent project whose file no longer exists is left out of the combo but stays
-                // in the saved list.
+                // A recent project whose file no longer exists is left out of the combo;
+                // GetLastOpenProjects has already dropped it from the saved list.
                 if (File.Exists(dbFileName))
                 {
                     ProjectDataSet dataSet = Program.Projects[dbFileName].ProjectDataSet;
@@ -622,10 +622,9 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                         dataSet.FillProjectTable(dt);
                         dt.CopyToDataTable(dataSet.Project, LoadOption.OverwriteChanges);
 
-                        string dbFileName1 = dbFileName;
                         string projectNo = projectRow.ProjectNo;
 
-                        ValueListItem vli = new ValueListItem(dbFileName1, projectNo);
+                        ValueListItem vli = new ValueListItem(dbFileName, projectNo);
                         ucbeProjectList.Items.Add(vli);
                     }
                 }
@@ -786,16 +785,15 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                             Program.Projects.Add(dbFileName, projectContext);
 
                             // project information을 ValueList에 추가한다.
-                            string dbFileName1 = dbFileName;
                             string projectNo = projectRow.ProjectNo;
 
-                            ValueListItem vli = ucbeProjectList.ValueList.FindByDataValue(dbFileName1);
+                            ValueListItem vli = ucbeProjectList.ValueList.FindByDataValue(dbFileName);
                             if (vli == null)
                             {
-                                ValueListItem vli1 = new ValueListItem(dbFileName1, projectNo);
+                                ValueListItem vli1 = new ValueListItem(dbFileName, projectNo);
                                 ucbeProjectList.Items.Add(vli1);
                                 ucbeProjectList.SelectedItem = vli1;
-                                UserSettings.AddLastOpenProject(dbFileName1);
+                                UserSettings.AddLastOpenProject(dbFileName);
                             }
                             else
                             {

@@ -353,7 +353,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             {
                 foreach (var xeProject in xeLastOpenProjects1.Elements("Project"))
                 {
-                    string projFilePath = xeProject.Value as string;
+                    string projFilePath = xeProject.Value;
 
                     ProjectContext context = new ProjectContext();
 
