@@ -10,9 +10,8 @@ namespace BELLANIX.JALBEVAN.ProjectData.ProjectDataSetTableAdapters {
     public partial class DrawingTableAdapter : global::System.ComponentModel.Component {
 
         /// <summary>
-        /// Writes one drawing row with optimistic concurrency. Parameters 0–98 carry the new column
-        /// values, and parameters 99–288 carry the values read earlier, which the command matches
-        /// against the stored row. All 289 slots are set by position, so the order here must stay
+        /// Writes one drawing row, found by Original_TagSerialNo. Parameters 0–98 carry the new
+        /// column values, and parameters 99–288 carry the values read earlier. All 289 slots are set by position, so the order here must stay
         /// exactly in step with the parameter order of UpdateCommand. Inserting or moving a column
         /// shifts every index after it. TagSerialNo appears only as an original value, so the key
         /// itself is never changed by this call. Any ArgumentNullException is raised before the
@@ -643,8 +642,7 @@ namespace BELLANIX.JALBEVAN.ProjectData.ProjectDataSetTableAdapters {
             // From here each nullable original value uses two slots: an is-null flag and the
             // value. For example, Original_DwgNo fills 104 (flag) and 105 (value), Original_Title
             // fills 106 and 107, and so on in steps of two. The flag is 1 exactly when the
-            // original was null, and the value slot then holds DBNull. An SQL equality against
-            // NULL never holds, so the flag is what lets a row whose column was null still match.
+            // original was null, and the value slot then holds DBNull.
             if ((Original_DwgNo == null)) {
                 ((System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[104])).Value = ((object)(1));
                 ((System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[105])).Value = global::System.DBNull.Value;
@@ -1419,10 +1417,8 @@ namespace BELLANIX.JALBEVAN.ProjectData.ProjectDataSetTableAdapters {
                 this.Adapter.UpdateCommand.Connection.Open();
             }
             try {
-                // The return value is the number of rows the UPDATE touched. Every original value
-                // takes part in the match, so 0 means the stored row was changed or deleted after
-                // it was read, and nothing was written. Callers should treat 0 as a concurrency
-                // conflict, not as success.
+                // The return value is the number of rows the UPDATE touched; 0 means no row has
+                // this TagSerialNo, and nothing was written.
                 int returnValue = this.Adapter.UpdateCommand.ExecuteNonQuery();
                 return returnValue;
             }

@@ -6,9 +6,9 @@ namespace BELLANIX.JALBEVAN.ProjectData.ProjectDataSetTableAdapters {
     public partial class DrawingTableAdapter : global::System.ComponentModel.Component {
 
         /// <summary>
-        /// Deletes one Drawing row, but only if the stored row still matches every original value
-        /// passed in. TagSerialNo, TagID, RevSeqNo and the five unit strings must be present. Any
-        /// other original value may be null, and a null matches only a stored NULL. The parameter
+        /// Deletes the Drawing row whose TagSerialNo equals Original_TagSerialNo. TagID, TagNo,
+        /// RevSeqNo, RevNo and the five unit strings must be present; any other original value may
+        /// be null. The parameter
         /// indexes below must stay in the same order as DeleteCommand.Parameters: the plain keys
         /// use 0 to 4 and 13 to 17, and every nullable column uses a flag at an even index followed
         /// by its value at the next odd index. Returns the number of rows affected.
@@ -55,7 +55,7 @@ namespace BELLANIX.JALBEVAN.ProjectData.ProjectDataSetTableAdapters {
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((object)(0));
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((string)(Original_DwgNo));
             }
-            // Title uses flag 7 and value 8. A null original matches only a stored NULL title.
+            // Title uses flag 7 and value 8.
             if ((Original_Title == null)) {
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((object)(1));
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = global::System.DBNull.Value;
@@ -141,8 +141,7 @@ namespace BELLANIX.JALBEVAN.ProjectData.ProjectDataSetTableAdapters {
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(0));
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((string)(Original_PipeSize));
             }
-            // OutDiameter uses flag 22 and value 23. The decimal is bound unchanged, so the stored
-            // value must equal it exactly for the row to match.
+            // OutDiameter uses flag 22 and value 23.
             if ((Original_OutDiameter.HasValue == true)) {
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(0));
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((decimal)(Original_OutDiameter.Value));
@@ -677,8 +676,7 @@ namespace BELLANIX.JALBEVAN.ProjectData.ProjectDataSetTableAdapters {
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[138])).Value = ((object)(1));
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[139])).Value = global::System.DBNull.Value;
             }
-            // Message also takes part in the match. A changed message alone is enough to make the
-            // delete affect 0 rows. It uses flag 140 and value 141.
+            // Message uses flag 140 and value 141.
             if ((Original_Message == null)) {
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[140])).Value = ((object)(1));
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[141])).Value = global::System.DBNull.Value;
@@ -879,8 +877,7 @@ namespace BELLANIX.JALBEVAN.ProjectData.ProjectDataSetTableAdapters {
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[182])).Value = ((object)(1));
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[183])).Value = global::System.DBNull.Value;
             }
-            // The three sign-off fields come last and use indexes 184 to 189. Filling in or
-            // changing any sign-off after the row was read makes this delete affect 0 rows.
+            // The three sign-off fields come last and use indexes 184 to 189.
             // Prepared uses 184 and 185.
             if ((Original_Prepared == null)) {
                 ((System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[184])).Value = ((object)(1));
@@ -928,10 +925,9 @@ namespace BELLANIX.JALBEVAN.ProjectData.ProjectDataSetTableAdapters {
             // at this point, so a failure can come only from executing the command, not from
             // binding.
             try {
-                // ExecuteNonQuery returns the number of rows deleted. Every original value takes
-                // part in the match, so 0 means no row still held exactly these values. That
-                // happens when another user has changed or removed the record since it was read.
-                // The method does not throw in that case; the caller has to check the count.
+                // ExecuteNonQuery returns the number of rows deleted; 0 means no row has this
+                // TagSerialNo. The method does not throw in that case; the caller has to check the
+                // count.
                 returnValue = ((int)(((System.Data.Common.DbCommand)(this.Adapter.DeleteCommand)).ExecuteNonQuery()));
             }
             finally {
