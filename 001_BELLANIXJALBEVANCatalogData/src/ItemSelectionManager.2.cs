@@ -126,12 +126,11 @@ namespace BELLANIX.JALBEVAN.CatalogData
             {
 
                 // Find Using Specified Size
-                string strSeries = _param.VSSeries;
                 // A missing size number becomes -1, which no catalog key matches, so the lookup
                 // below fails with a message.
                 long lngVSSizeNo = _param.VSSizeNo ?? -1;
 
-                tdr1_Catalog = _tdsCatalog.VSSpringRate.FindBySeriesCodeVSSizeNo(strSeries, lngVSSizeNo);
+                tdr1_Catalog = _tdsCatalog.VSSpringRate.FindBySeriesCodeVSSizeNo(_param.VSSeries, lngVSSizeNo);
 
                 if (tdr1_Catalog == null)
                 {
@@ -147,19 +146,19 @@ namespace BELLANIX.JALBEVAN.CatalogData
                 else
                     decHotLoad = decColdLoad - decSpringRate_Catalog * decThmlMvt;
 
-                bool isOK = false;
+                bool hasFailure = false;
 
                 // Variability
                 decVariability = Math.Abs(decThmlMvt) * decSpringRate_Catalog / decHotLoad;
 
                 // For a specified size every failed check adds its own message, and the method
-                // fails only after all checks have run. Here isOK marks a failure, not success.
+                // fails only after all checks have run.
                 if (decVarReq <= decVariability)
                 {
-                    string strMsg = string.Format("Variability exceeded. (Variability={0:0.0}%, Requirement={1:0.0}%)", decVariability * RATE_100, decVarReq * 100);
+                    string strMsg = string.Format("Variability exceeded. (Variability={0:0.0}%, Requirement={1:0.0}%)", decVariability * RATE_100, decVarReq * RATE_100);
                     misr.AddMessage(strMsg);
                     misr.AddLog(strMsg);
-                    isOK = true;
+                    hasFailure = true;
                 }
 
 
@@ -177,7 +176,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
                             Value.FormatUnit(tdr2_Catalog.LoadMax, "kgf", _strLoadUnit, _strLoadFormat));
                         misr.AddMessage(strMsg);
                         misr.AddLog(strMsg);
-                        isOK = true;
+                        hasFailure = true;
                     }
                     if (decHotLoad < tdr2_Catalog.LoadMin || tdr2_Catalog.LoadMax < decHotLoad)
                     {
@@ -187,10 +186,10 @@ namespace BELLANIX.JALBEVAN.CatalogData
                             Value.FormatUnit(tdr2_Catalog.LoadMax, "kgf", _strLoadUnit, _strLoadFormat));
                         misr.AddMessage(strMsg);
                         misr.AddLog(strMsg);
-                        isOK = true;
+                        hasFailure = true;
                     }
                 }
-                if (isOK)
+                if (hasFailure)
                 {
                     return false;
                 }
@@ -457,21 +456,19 @@ namespace BELLANIX.JALBEVAN.CatalogData
 
             // Places the setting points on a 0..10 scale across total travel: 5 is mid-travel, and
             // each end of the actual travel sits delta away from it. Example: travel +30 mm on a
-            // 150 mm unit gives delta = 30/150*5+5 = 6, so hot is 6 and cold is 4.
+            // 150 mm unit gives delta = 30/150*5+5 = 6, so the hot point is 4 and the cold point 6.
             decimal delta = dActualTravel / tdr1.TotTrvl * 5 + 5;
             // For downward movement (negative travel) the hot and cold points swap ends, so the
             // two points always lie symmetric about 5 and sum to 10.
-            decimal delta_hot = dActualTravel < 0.0M ? 10 - delta : delta;
-            decimal delta_cold = dActualTravel < 0.0M ? delta : 10 - delta;
+            decimal delta_cold = dActualTravel < 0.0M ? 10 - delta : delta;
+            decimal delta_hot = dActualTravel < 0.0M ? delta : 10 - delta;
 
             // Result
             misr.CSTT = tdr1.TotTrvl;
             misr.CSSizeNo = tdr1.CSSizeNo;
             misr.CSTableLoad = tdr1.Load;
-            // The hot point takes delta_cold and the cold point takes delta_hot; any change to the
-            // naming above must keep this cross-assignment or the reported points flip.
-            misr.CSHotPoint = delta_cold;
-            misr.CSColdPoint = delta_hot;
+            misr.CSHotPoint = delta_hot;
+            misr.CSColdPoint = delta_cold;
             // The reported CS load range is the hot load ±10%.
             misr.LoadRange = string.Format("{0} ± {1}",
                 Value.FormatUnit(misr.HotLoad, "kgf", _strLoadUnit, _strLoadFormat),
