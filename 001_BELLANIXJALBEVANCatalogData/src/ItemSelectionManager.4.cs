@@ -21,11 +21,11 @@ namespace BELLANIX.JALBEVAN.CatalogData
             // example, 39999 gives BSN and 40000 gives BSNA.
             int                                               nBSN_BSNA_LoadCap = 40000;
             misr.AddLog("**** Model Code ************************");
-            // The hot load takes priority. Otherwise the design load is scaled by the instrument
+            // The hot load takes priority. Otherwise the design load is scaled by the installation
             // type's load factor; for example, 1000 kgf with factor 1.5 gives 1500 kgf. The value
             // stays null if both loads are null. It is computed once because it does not depend on
             // the BOM item.
-            decimal? okgfLoadToUse = misr.HotLoad ?? misr.DesignLoad * _tdrInstType.LoadFactor; // If the hot load is not entered, it is calculated by multiplying the design load by the load factor set for the instrument type.
+            decimal? okgfLoadToUse = misr.HotLoad ?? misr.DesignLoad * _tdrInstType.LoadFactor; // If the hot load is not entered, it is calculated by multiplying the design load by the load factor set for the installation type.
 
             foreach (BOMItem bomItem in misr.BOMItems)
             {

@@ -531,8 +531,8 @@ namespace BELLANIX.JALBEVAN.CatalogData
                             // dummy pipe itself is visited in this same loop. The dummy pipe must
                             // therefore come before its end plate in BOMItems, or Size2 is still
                             // empty here and the end plate is held.
-                            BOMItem tdrDummyPipe = misr.BOMItems.FirstOrDefault(itm1 => itm1.SelCode == strDummyPipeSelCode);
-                            if (tdrDummyPipe == null)
+                            BOMItem biDummyPipe = misr.BOMItems.FirstOrDefault(itm1 => itm1.SelCode == strDummyPipeSelCode);
+                            if (biDummyPipe == null)
                             {
                                 string strMessage = string.Format("[{0}] {1} ({2}) : Dummy pipe not found in BOM.", bomItem.PartNo, bomItem.ModelCode, bomItem.SelCode);
                                 misr.AddMessage(strMessage);
@@ -543,7 +543,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
                             {
                                 // The end plate takes the dummy pipe's plate size (Size2), not its
                                 // pipe size.
-                                if(string.IsNullOrWhiteSpace(tdrDummyPipe.Size2))
+                                if(string.IsNullOrWhiteSpace(biDummyPipe.Size2))
                                 { 
                                     string strMessage = string.Format("[{0}] {1} ({2}) : Dummy pipe not determined.", bomItem.PartNo, bomItem.ModelCode, bomItem.SelCode);
                                     misr.AddMessage(strMessage);
@@ -552,7 +552,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
                                 }
                                 else
                                 {
-                                    bomItem.Size = tdrDummyPipe.Size2;
+                                    bomItem.Size = biDummyPipe.Size2;
                                     bomItem.SizeStatus = "OK";
                                 }
                             }

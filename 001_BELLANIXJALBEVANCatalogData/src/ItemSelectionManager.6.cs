@@ -14,7 +14,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
         {
             // Multiplier for insulation thickness in the C-C minimums, covering insulation on both
             // sides of the pipe.
-            int wn = 2;
+            int nInsulSides = 2;
 
             #region Length Determination Pass 1
             misr.AddLog("**** Dimension & Length (Pass1) ********");
@@ -110,7 +110,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
                             // Insulation thickness counts twice, once on each side of the pipe.
                             // Example: OD 219.1, insulation 50, K 150 give a minimum C-C of 219.1
                             // + 100 + 150 + 100 = 569.1.
-                            decimal? ndInsulThkResolved = (_param.InsulThk * wn);
+                            decimal? ndInsulThkResolved = (_param.InsulThk * nInsulSides);
                             decimal? ndMinDimCC = _param.PipeOD + ndInsulThkResolved + tdVSDimK.Value + 100.0M;
                             decimal ndMaxDimCC = 2000M;
                             if (_param.DimCC < ndMinDimCC)
@@ -258,7 +258,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
                                         continue;
                                     }
 
-                                    decimal? ndInsulThkResolved = (_param.InsulThk * wn);
+                                    decimal? ndInsulThkResolved = (_param.InsulThk * nInsulSides);
                                     // Same as the VS_G rule, but the catalogue Q dimension counts
                                     // three times. Example: OD 219.1, insulation 50, Q 40 give
                                     // 219.1 + 100 + 120 + 100 = 559.1.
@@ -914,7 +914,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
                                     {
                                         string strMessage = String.Format("[{0}] {1} ({2}) : Rated stroke not found. (DesignStroke={3})",
                                             bomItem.PartNo, bomItem.ModelCode, bomItem.SelCode, 
-                                            Value.FormatUnit((decimal?)ndDgnStroke, "mm", _strMovementUnit, _strMovementFormat));
+                                            Value.FormatUnit(ndDgnStroke, "mm", _strMovementUnit, _strMovementFormat));
                                         misr.AddMessage(strMessage);
                                         misr.AddLog(strMessage);
                                         bomItem.SizeStatus = "HOLD:RatedStroke_Not_Found";
@@ -956,7 +956,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
                                         // call.
                                         misr.ColdSettingPos = ndColdPos;
                                         misr.AddLog(String.Format("[Cold Position] = {0}",
-                                            Value.FormatUnit((decimal?)ndColdPos, "mm", this._strMovementUnit, this._strMovementFormat)));
+                                            Value.FormatUnit(ndColdPos, "mm", this._strMovementUnit, this._strMovementFormat)));
 
                                         decimal ndHotPos = ndColdPos + ndDgnStroke;
                                         misr.HotSettingPos = ndHotPos;
@@ -1163,7 +1163,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
                                             {
                                                 string strMessage = String.Format("[{0}] {1} ({2}) : Pin to pin dimension too short. (PinToPin={3}, Min={4}, Max={5})",
                                                     bomItem.PartNo, bomItem.ModelCode, bomItem.SelCode,
-                                                    Value.FormatUnit((decimal?)dStrutLength, "mm", this._strLengthUnit, this._strLengthFormat),
+                                                    Value.FormatUnit(dStrutLength, "mm", this._strLengthUnit, this._strLengthFormat),
                                                     Value.FormatUnit(ndMinPinToPin, "mm", this._strLengthUnit, this._strLengthFormat),
                                                     Value.FormatUnit(ndMaxPinToPin, "mm", this._strLengthUnit, this._strLengthFormat));
                                                 misr.AddMessage(strMessage);
@@ -1174,7 +1174,7 @@ namespace BELLANIX.JALBEVAN.CatalogData
                                             {
                                                 string strMessage = String.Format("[{0}] {1} ({2}) : Pin to pin dimension too long. (PinToPin={3}, Min={4}, Max={5})",
                                                     bomItem.PartNo, bomItem.ModelCode, bomItem.SelCode,
-                                                    Value.FormatUnit((decimal?)dStrutLength, "mm", this._strLengthUnit, this._strLengthFormat), 
+                                                    Value.FormatUnit(dStrutLength, "mm", this._strLengthUnit, this._strLengthFormat), 
                                                     Value.FormatUnit(ndMinPinToPin, "mm", this._strLengthUnit, this._strLengthFormat),
                                                     Value.FormatUnit(ndMaxPinToPin, "mm", this._strLengthUnit, this._strLengthFormat));
                                                 misr.AddMessage(strMessage);
@@ -1229,8 +1229,8 @@ namespace BELLANIX.JALBEVAN.CatalogData
                                     strSelCodeResolved = "";
                                     // bdRow is dereferenced here without a null test, even though
                                     // the adjustable branch above tests it. A part with no BOMDef
-                                    // row throws at this point, which is outside the try, so the
-                                    // whole method stops.
+                                    // row throws at this point, and the catch below holds the part
+                                    // as an invalid expression.
                                     if (!string.IsNullOrWhiteSpace(bdRow.AttachedTo) && (bdRow.AttachedTo == "CS" || bdRow.AttachedTo == "VS"))
                                     {
                                         // The rod table key depends on whether any part in the

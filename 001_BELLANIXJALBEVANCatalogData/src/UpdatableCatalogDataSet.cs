@@ -747,20 +747,20 @@ namespace BELLANIX.JALBEVAN.CatalogData
 
             // The adapter and its connection are disposed when this block ends, even if the update
             // throws.
-            using (var adpTsk = new CatalogDataSetTableAdapters.ConstTableAdapter())
+            using (var adpConst = new CatalogDataSetTableAdapters.ConstTableAdapter())
             {
-                adpTsk.Connection.ConnectionString = _strConnectionString;
-                adpTsk.Connection.Open();
+                adpConst.Connection.ConnectionString = _strConnectionString;
+                adpConst.Connection.Open();
 
                 // If Update throws, the transaction is disposed without Commit and the rows it
                 // already wrote are rolled back.
-                using (var transaction = adpTsk.Connection.BeginTransaction())
+                using (var transaction = adpConst.Connection.BeginTransaction())
                 {
-                    result = adpTsk.Update(constTable);
+                    result = adpConst.Update(constTable);
                     transaction.Commit();
                 }
 
-                adpTsk.Connection.Close();
+                adpConst.Connection.Close();
             }
 
             #endregion

@@ -356,7 +356,7 @@ namespace BELLANIX.JALBEVAN.CatalogData.CatalogDataSetTableAdapters {
             // Same all-column match as the DELETE: the row is rewritten only if every column still
             // equals its original value, and 0 affected rows means it was changed or removed since
             // it was read. The SET list includes InstTypeCode and Seq, so an update can move a
-            // line to another instrument type or sequence position.
+            // line to another installation type or sequence position.
             this._adapter.UpdateCommand.CommandText = @"UPDATE [main].[sqlite_default_schema].[PicDim] SET [InstTypeCode] = @InstTypeCode, [Seq] = @Seq, [Desc] = @Desc, [Pt1x] = @Pt1x, [Pt1y] = @Pt1y, [Pt2x] = @Pt2x, [Pt2y] = @Pt2y, [Angle] = @Angle, [ExtOut] = @ExtOut, [ExtIn] = @ExtIn, [S1] = @S1, [S2] = @S2, [ST] = @ST WHERE (([InstTypeCode] = @Original_InstTypeCode) AND ([Seq] = @Original_Seq) AND ([Desc] = @Original_Desc) AND ([Pt1x] = @Original_Pt1x) AND ([Pt1y] = @Original_Pt1y) AND ([Pt2x] = @Original_Pt2x) AND ([Pt2y] = @Original_Pt2y) AND ([Angle] = @Original_Angle) AND ([ExtOut] = @Original_ExtOut) AND ([ExtIn] = @Original_ExtIn) AND ([S1] = @Original_S1) AND ([S2] = @Original_S2) AND ([ST] = @Original_ST))";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             dbParameter = new global::System.Data.SQLite.SQLiteParameter();
@@ -543,7 +543,7 @@ namespace BELLANIX.JALBEVAN.CatalogData.CatalogDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SQLite.SQLiteCommand[1];
             this._commandCollection[0] = new global::System.Data.SQLite.SQLiteCommand();
             this._commandCollection[0].Connection = this.Connection;
-            // No WHERE and no ORDER BY: every PicDim row for every instrument type is loaded, in
+            // No WHERE and no ORDER BY: every PicDim row for every installation type is loaded, in
             // whatever order SQLite returns them. A caller that needs the lines in Seq order must
             // sort them itself.
             this._commandCollection[0].CommandText = "SELECT [InstTypeCode], [Seq], [Desc], [Pt1x], [Pt1y], [Pt2x], [Pt2y], [Angle], [Ext" +
