@@ -191,8 +191,8 @@ namespace BELLANIX.JALBEVAN.Common
         //1 kgf=9.80665 N=0.00980665 kN=2.204622622 lbf
         private const decimal CF_KGF_N = 9.80665m; //N ←kgf
         /// <summary>
-        /// Each factor is the one from the line above divided by 1000. For example, 9.80665 / 1000
-        /// = 0.00980665.
+        /// This factor is the one from the line above divided by 1000: 9.80665 / 1000 =
+        /// 0.00980665.
         /// </summary>
         private const decimal CF_KGF_KN = 0.00980665m; //kN ←kgf
         private const decimal CF_KGF_LBF = 2.204622622m; //lbf ←kgf

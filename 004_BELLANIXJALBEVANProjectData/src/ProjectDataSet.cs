@@ -324,7 +324,7 @@ namespace BELLANIX.JALBEVAN.ProjectData {
             return cmd.ExecuteNonQuery();
         }
 
-        /// <summary>Inserts every row of a BOM or Dim table, whatever its RowState, under the drawing's serial.</summary>
+        /// <summary>Inserts every row of a BOM or Dim table but the deleted ones under the drawing's serial.</summary>
         private static void InsertDetailRows(SQLiteConnection conn, SQLiteTransaction tx, DataTable table, long tagSerialNo) {
             using (SQLiteCommand cmd = NewInsertCommand(conn, tx, table)) {
                 foreach (DataRow row in table.Rows) {
