@@ -5,11 +5,11 @@
 set -e
 cd "$(dirname "$0")"
 
-APP=003_BELLANIXJALBEVANDrawingApp/bin/Debug/net48/BELLANIX.JALBEVAN.DrawingApp.exe
+APP=BELLANIX.JALBEVAN.DrawingApp/bin/Debug/net48/BELLANIX.JALBEVAN.DrawingApp.exe
 SERVER=stubs/CatalogUpdateServer/bin/Debug/net48/CatalogUpdateServer.exe
 PORT=8765
 
-dotnet build -v q 003_BELLANIXJALBEVANDrawingApp/BELLANIX.JALBEVAN.DrawingApp.csproj
+dotnet build -v q BELLANIX.JALBEVAN.DrawingApp/BELLANIX.JALBEVAN.DrawingApp.csproj
 dotnet build -v q stubs/CatalogUpdateServer/CatalogUpdateServer.csproj
 
 mono "$SERVER" $PORT &
