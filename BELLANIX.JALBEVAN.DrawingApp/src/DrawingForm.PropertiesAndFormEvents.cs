@@ -38,30 +38,29 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 {
                     // A size number that does not parse, or that has no catalog row, leaves the
                     // range empty.
-                    long? nullable = BELLANIX.JALBEVAN.Common.Value.ToInt64(this.ucbeVSSizeNo.Value);
-                    if (nullable.HasValue)
+                    long? vsSizeNo = BELLANIX.JALBEVAN.Common.Value.ToInt64(this.ucbeVSSizeNo.Value);
+                    if (vsSizeNo.HasValue)
                     {
-                        CatalogDataSet.VSSizeSelRow row = Program.Catalog.VSSizeSel.FindByVSSizeNo(nullable.Value);
+                        CatalogDataSet.VSSizeSelRow row = Program.Catalog.VSSizeSel.FindByVSSizeNo(vsSizeNo.Value);
                         if (row != null)
                         {
                             // Catalog load limits are held in kgf and converted to the unit chosen
                             // on the form, so both ends of the range share one unit.
-                            decimal? nullable2 = BELLANIX.JALBEVAN.Common.Value.ConvertUnit(new decimal?(row.LoadMin), "kgf", this.uopsLoadUnit.Value.ToString());
-                            decimal? nullable3 = BELLANIX.JALBEVAN.Common.Value.ConvertUnit(new decimal?(row.LoadMax), "kgf", this.uopsLoadUnit.Value.ToString());
-                            str = string.Format("{0} ~ {1}", BELLANIX.JALBEVAN.Common.Value.Format(nullable2, this._strLoadFormat), BELLANIX.JALBEVAN.Common.Value.Format(nullable3, this._strLoadFormat));
+                            decimal? loadMin = BELLANIX.JALBEVAN.Common.Value.ConvertUnit(new decimal?(row.LoadMin), "kgf", this.uopsLoadUnit.Value.ToString());
+                            decimal? loadMax = BELLANIX.JALBEVAN.Common.Value.ConvertUnit(new decimal?(row.LoadMax), "kgf", this.uopsLoadUnit.Value.ToString());
+                            str = string.Format("{0} ~ {1}", BELLANIX.JALBEVAN.Common.Value.Format(loadMin, this._strLoadFormat), BELLANIX.JALBEVAN.Common.Value.Format(loadMax, this._strLoadFormat));
                         }
                     }
                 }
                 else if (key == "CS")
                 {
-                    decimal? nullable4 = BELLANIX.JALBEVAN.Common.Value.ToDecimal(this.uteHotLoad.Value);
-                    if (nullable4.HasValue)
+                    decimal? hotLoad = BELLANIX.JALBEVAN.Common.Value.ToDecimal(this.uteHotLoad.Value);
+                    if (hotLoad.HasValue)
                     {
-                        decimal? nullable5 = nullable4;
                         // CS shows the hot load with a band of one tenth of it on either side. For
                         // example, a hot load of 500 gives "500 ± 50" before formatting.
-                        decimal? nullable6 = nullable4.HasValue ? new decimal?(nullable4.GetValueOrDefault() / 10.0m) : null;
-                        str = string.Format("{0} ± {1}", BELLANIX.JALBEVAN.Common.Value.Format(nullable5, this._strLoadFormat), BELLANIX.JALBEVAN.Common.Value.Format(nullable6, this._strLoadFormat));
+                        decimal? loadTolerance = hotLoad.HasValue ? new decimal?(hotLoad.GetValueOrDefault() / 10.0m) : null;
+                        str = string.Format("{0} ± {1}", BELLANIX.JALBEVAN.Common.Value.Format(hotLoad, this._strLoadFormat), BELLANIX.JALBEVAN.Common.Value.Format(loadTolerance, this._strLoadFormat));
                     }
                 }
                 return str;
@@ -683,29 +682,29 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 {
                     // Directions are appended in the fixed order south, north, west, east, each
                     // followed by a trailing space.
-                    string str2 = this.uteOffset_S.Text;
-                    if (!string.IsNullOrWhiteSpace(str2))
+                    string southText = this.uteOffset_S.Text;
+                    if (!string.IsNullOrWhiteSpace(southText))
                     {
-                        str2 = string.Format("SOUTH : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(BELLANIX.JALBEVAN.Common.Value.ToDecimal(str2), this._strMovementFormat));
-                        str = str + str2;
+                        southText = string.Format("SOUTH : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(BELLANIX.JALBEVAN.Common.Value.ToDecimal(southText), this._strMovementFormat));
+                        str = str + southText;
                     }
-                    string str3 = this.uteOffset_N.Text;
-                    if (!string.IsNullOrWhiteSpace(str3))
+                    string northText = this.uteOffset_N.Text;
+                    if (!string.IsNullOrWhiteSpace(northText))
                     {
-                        str3 = string.Format("NORTH : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(BELLANIX.JALBEVAN.Common.Value.ToDecimal(str3), this._strMovementFormat));
-                        str = str + str3;
+                        northText = string.Format("NORTH : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(BELLANIX.JALBEVAN.Common.Value.ToDecimal(northText), this._strMovementFormat));
+                        str = str + northText;
                     }
-                    string str4 = this.uteOffset_W.Text;
-                    if (!string.IsNullOrWhiteSpace(str4))
+                    string westText = this.uteOffset_W.Text;
+                    if (!string.IsNullOrWhiteSpace(westText))
                     {
-                        str4 = string.Format("WEST : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(BELLANIX.JALBEVAN.Common.Value.ToDecimal(str4), this._strMovementFormat));
-                        str = str + str4;
+                        westText = string.Format("WEST : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(BELLANIX.JALBEVAN.Common.Value.ToDecimal(westText), this._strMovementFormat));
+                        str = str + westText;
                     }
-                    string str5 = this.uteOffset_E.Text;
-                    if (!string.IsNullOrWhiteSpace(str5))
+                    string eastText = this.uteOffset_E.Text;
+                    if (!string.IsNullOrWhiteSpace(eastText))
                     {
-                        str5 = string.Format("EAST : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(BELLANIX.JALBEVAN.Common.Value.ToDecimal(str5), this._strMovementFormat));
-                        str = str + str5;
+                        eastText = string.Format("EAST : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(BELLANIX.JALBEVAN.Common.Value.ToDecimal(eastText), this._strMovementFormat));
+                        str = str + eastText;
                     }
                     // The item prefix is added only when at least one direction was written.
                     if (!string.IsNullOrEmpty(str))
@@ -715,49 +714,49 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 }
                 else
                 {
-                    decimal? nullable;
-                    decimal? nullable4;
-                    decimal? nullable5;
-                    nullable = this._projectRow.PermissibleAngleAccessor;
+                    decimal? permissibleAngle;
+                    decimal? angle;
+                    decimal? limit;
+                    permissibleAngle = this._projectRow.PermissibleAngleAccessor;
                     // Computed offsets need a permissible angle and at least one direction with an
                     // offset angle.
-                    if (nullable.HasValue && ((((this._gvOffsetAngle.S.HasValue || this._gvOffsetAngle.N.HasValue) || this._gvOffsetAngle.W.HasValue) || this._gvOffsetAngle.E.HasValue)))
+                    if (permissibleAngle.HasValue && ((((this._gvOffsetAngle.S.HasValue || this._gvOffsetAngle.N.HasValue) || this._gvOffsetAngle.W.HasValue) || this._gvOffsetAngle.E.HasValue)))
                     {
-                        nullable5 = this._gvOffsetAngle.S;
-                        nullable4 = this._projectRow.PermissibleAngleAccessor;
-                        string str6 = string.Empty;
+                        angle = this._gvOffsetAngle.S;
+                        limit = this._projectRow.PermissibleAngleAccessor;
+                        string southText = string.Empty;
                         // A direction is printed only when its angle is strictly greater than the
                         // permissible angle. A missing value on either side skips that direction,
                         // since GetValueOrDefault alone would compare it as zero.
-                        if ((nullable5.GetValueOrDefault() > nullable4.GetValueOrDefault()) && (nullable5.HasValue && nullable4.HasValue))
+                        if ((angle.GetValueOrDefault() > limit.GetValueOrDefault()) && (angle.HasValue && limit.HasValue))
                         {
                             // The distance is printed, not the angle that triggered it.
-                            str6 = string.Format("SOUTH : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.S, this._strMovementFormat));
-                            str = str + str6;
+                            southText = string.Format("SOUTH : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.S, this._strMovementFormat));
+                            str = str + southText;
                         }
-                        nullable4 = this._gvOffsetAngle.N;
-                        nullable5 = this._projectRow.PermissibleAngleAccessor;
-                        string str7 = string.Empty;
-                        if ((nullable4.GetValueOrDefault() > nullable5.GetValueOrDefault()) && (nullable4.HasValue && nullable5.HasValue))
+                        angle = this._gvOffsetAngle.N;
+                        limit = this._projectRow.PermissibleAngleAccessor;
+                        string northText = string.Empty;
+                        if ((angle.GetValueOrDefault() > limit.GetValueOrDefault()) && (angle.HasValue && limit.HasValue))
                         {
-                            str7 = string.Format("NORTH : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.N, this._strMovementFormat));
-                            str = str + str7;
+                            northText = string.Format("NORTH : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.N, this._strMovementFormat));
+                            str = str + northText;
                         }
-                        nullable5 = this._gvOffsetAngle.W;
-                        nullable4 = this._projectRow.PermissibleAngleAccessor;
-                        string str8 = string.Empty;
-                        if ((nullable5.GetValueOrDefault() > nullable4.GetValueOrDefault()) && (nullable5.HasValue && nullable4.HasValue))
+                        angle = this._gvOffsetAngle.W;
+                        limit = this._projectRow.PermissibleAngleAccessor;
+                        string westText = string.Empty;
+                        if ((angle.GetValueOrDefault() > limit.GetValueOrDefault()) && (angle.HasValue && limit.HasValue))
                         {
-                            str8 = string.Format("WEST : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.W, this._strMovementFormat));
-                            str = str + str8;
+                            westText = string.Format("WEST : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.W, this._strMovementFormat));
+                            str = str + westText;
                         }
-                        nullable4 = this._gvOffsetAngle.E;
-                        nullable5 = this._projectRow.PermissibleAngleAccessor;
-                        string str9 = string.Empty;
-                        if ((nullable4.GetValueOrDefault() > nullable5.GetValueOrDefault()) && (nullable4.HasValue && nullable5.HasValue))
+                        angle = this._gvOffsetAngle.E;
+                        limit = this._projectRow.PermissibleAngleAccessor;
+                        string eastText = string.Empty;
+                        if ((angle.GetValueOrDefault() > limit.GetValueOrDefault()) && (angle.HasValue && limit.HasValue))
                         {
-                            str9 = string.Format("EAST : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.E, this._strMovementFormat));
-                            str = str + str9;
+                            eastText = string.Format("EAST : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.E, this._strMovementFormat));
+                            str = str + eastText;
                         }
                         if (!string.IsNullOrEmpty(str))
                         {
@@ -876,12 +875,12 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 if (strArray.Length == 2)
                 {
                     string key = strArray[0];
-                    string s = strArray[1];
-                    long result = 0L;
-                    // If the serial does not parse, result stays 0 and removal is attempted with
-                    // key 0.
-                    long.TryParse(s, out result);
-                    Program.Projects[key].DrawingForms.Remove(result);
+                    string strTagSerialNo = strArray[1];
+                    long lTagSerialNo = 0L;
+                    // If the serial does not parse, lTagSerialNo stays 0 and removal is attempted
+                    // with key 0.
+                    long.TryParse(strTagSerialNo, out lTagSerialNo);
+                    Program.Projects[key].DrawingForms.Remove(lTagSerialNo);
                 }
             }
         }
@@ -896,8 +895,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             {
                 // The source grid's Tag holds the project key that the serial number belongs to.
                 string key = data.Band.Layout.Grid.Tag.ToString();
-                long num = (long) data.GetCellValue("TagSerialNo");
-                this.LoadDrawingDataByDragDrop(key, num);
+                long tagSerialNo = (long) data.GetCellValue("TagSerialNo");
+                this.LoadDrawingDataByDragDrop(key, tagSerialNo);
             }
             else if (data.Band.Columns.Exists(InputKey_InstTypeCode))
             {
