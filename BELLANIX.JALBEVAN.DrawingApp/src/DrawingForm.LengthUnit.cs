@@ -34,7 +34,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             // value.
             if (!string.IsNullOrEmpty(uteInsulThk.Text))
             {
-                // The old unit is read from the label before it is overwritten on line 42. If the
+                // The old unit is read from the label before it is set to the new unit below. If the
                 // label were updated first, the from-unit and to-unit would match and the value
                 // would not change.
                 convertUnitFrom = ulblInsulThkUnit.Text;
@@ -58,7 +58,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             #region " General Information "
 
             // One movement label serves all twelve thermal and maximum fields. It must keep the
-            // old unit until line 144, after the last of them is converted.
+            // old unit until the last of them is converted.
             convertUnitFrom = ulblPipeMvtUnit.Text;
 
             #region " Thermal "
@@ -197,7 +197,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 
             #region " V-Series "
 
-            // Dimensions A and B share this label. It must still show the old unit until line 200.
+            // Dimensions A and B share this label. It must still show the old unit until both are converted.
             convertUnitFrom = ulblDimensionUnit.Text;
 
             if (!string.IsNullOrEmpty(uteDimA.Text))
@@ -233,8 +233,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 uteDimCCResult.Tag = uteDimCCResult.Tag == null ? uteDimCCResult.Value : uteDimCCResult.Tag;
                 decimal? convertValue = Value.ConvertUnit(Value.ToDecimal(uteDimCCResult.Tag), convertUnitFrom, convertUnitTo);
                 uteDimCCResult.Tag = convertValue;
-                // The result field is shown with the movement precision, unlike its input on line
-                // 209.
+                // The result field is shown with the movement precision, unlike its input above.
                 uteDimCCResult.Text = Value.Format(convertValue, _strMovementFormat);
             }
 
@@ -244,7 +243,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 
             #region " S&N Snuber "
 
-            // Elevations keep their own label, which is read here before line 242 replaces it.
+            // Elevations keep their own label, which is read here before it is set to the new unit below.
             convertUnitFrom = ulblElevationUnit.Text;
 
             if (!string.IsNullOrEmpty(uteEL1.Text))
@@ -265,8 +264,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             ulblElevationUnit.Text = convertUnitTo;
 
             // The location fields have no unit label of their own, so the source unit is taken to
-            // be the opposite of the new one. Any unit other than "mm" is treated as a switch from
-            // "in" to "mm".
+            // be the opposite of the new one: a switch to "mm" comes from "in", any other from
+            // "mm".
             convertUnitFrom = convertUnitTo == "mm" ? "in" : "mm";
 
             if (!string.IsNullOrEmpty(uteLocationEW1.Text))

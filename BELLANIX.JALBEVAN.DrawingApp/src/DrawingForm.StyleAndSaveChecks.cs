@@ -253,7 +253,6 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             Tag = string.Format("{0}/{1}", _strDBFileName, _lTagSerialNo);
             ulblFormTitle.Text = string.Format("Drawing : {0} / {1} / {2}", _strProjectNo, tagNo, revNo);
 
-            // V56-3725
             // 리비전 버튼은 무조건 열리도록 수정함
             //Load에서 Rev2를 한개도 받지 않은 상태로 띄워질 경우
             //사용자가 편리하게 Rev2 버튼을 누르도록 Enable로 보이도록 함. 

@@ -19,9 +19,9 @@ using BELLANIX.JALBEVAN.ProjectData;
 
 
 
-// [2016.08.30] PSR-55 Support 배관 사양 입력 체계 개선 관련 수정
+// [2016.08.30] Support 배관 사양 입력 체계 개선 관련 수정
 using System.Data.SQLite;
-// [2016.08.30] End of 'PSR-55' -------------
+// [2016.08.30] End -------------
 
 namespace BELLANIX.JALBEVAN.DrawingApp
 {
