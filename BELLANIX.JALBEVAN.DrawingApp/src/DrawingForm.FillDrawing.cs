@@ -311,7 +311,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             var matrix = System.Windows.Media.Matrix.Identity;
             matrix.Rotate(angle);
             // The Y flip runs after the rotation, so a positive angle turns the direction
-            // clockwise on screen, because bitmap Y grows downward. With angle 90 the direction
+            // counterclockwise on screen, because bitmap Y grows downward. With angle 90 the direction
             // becomes (0, -1), pointing up the picture.
             matrix.Scale(1, -1);
             var v = matrix.Transform(new System.Windows.Vector(1.0, 0));
@@ -366,9 +366,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         /// </summary>
         private void LoadInstTypeImage(string instTypeCode)
         {
-            string instTypeCode2 = instTypeCode;
             this.upbxInstallationTypeImage.Image = null;
-            var instType = Program.Catalog.InstType.FindByInstTypeCode(instTypeCode2);
+            var instType = Program.Catalog.InstType.FindByInstTypeCode(instTypeCode);
             if (instType != null)
             {
                 // The image bytes are copied into a new Bitmap so the picture does not depend on
@@ -380,18 +379,13 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 // PicDim rows with a non-zero Pt1x are line geometry. Rows with Pt1x exactly 0 are
                 // reserved for text placement below, so no line can be drawn from x = 0.
                 var pic1 = Program.Catalog.PicDim.AsEnumerable()
-                    .Where((p) => p.TypeNo == instTypeCode2 && p.Pt1x != 0)
+                    .Where((p) => p.TypeNo == instTypeCode && p.Pt1x != 0)
                     .ToList();
                 foreach (CatalogDataSet.PicDimRow item in pic1)
                 {
                     var p1 = new System.Windows.Point(item.Pt1x, item.Pt1y);
                     var p2 = new System.Windows.Point(item.Pt2x, item.Pt2y);
-                    double _angle = item.Angle;
-                    double _extOut = item.ExtOut;
-                    double _extIn = item.ExtIn;
-                    double _s1 = item.S1;
-                    double _s2 = item.S2;
-                    this.DrawDimensionLine(grbmp, p1, p2, _angle, _extOut, _extIn, _s1, _s2);
+                    this.DrawDimensionLine(grbmp, p1, p2, item.Angle, item.ExtOut, item.ExtIn, item.S1, item.S2);
                 }
 
                 // The text is drawn on a copy, so _bmpInstTypeSrc keeps the lines without any
@@ -401,22 +395,22 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 grbmp = Graphics.FromImage(b);
 
                 var pic2 = Program.Catalog.PicDim.AsEnumerable()
-                    .Where((p) => p.TypeNo == instTypeCode2 && p.Pt1x == 0)
+                    .Where((p) => p.TypeNo == instTypeCode && p.Pt1x == 0)
                     .ToList();
                 foreach (var item in pic2)
                 {
                     var p1 = new System.Windows.Point(item.Pt1x, item.Pt1y);
                     var p2 = new System.Windows.Point(item.Pt2x, item.Pt2y);
-                    double _angle = item.Angle;
-                    double _extIn = item.ExtIn;
+                    double angle = item.Angle;
+                    double extIn = item.ExtIn;
                     // The same rotate-then-flip direction as DrawDimensionLine is used, so the
                     // text lands on the dimension line's position at extIn.
                     var matrix = System.Windows.Media.Matrix.Identity;
-                    matrix.Rotate(_angle);
+                    matrix.Rotate(angle);
                     matrix.Scale(1, -1);
                     var v = matrix.Transform(new System.Windows.Vector(1.0, 0));
-                    var inpt1 = p1 + (v * _extIn);
-                    var inpt2 = p2 + (v * _extIn);
+                    var inpt1 = p1 + (v * extIn);
+                    var inpt2 = p2 + (v * extIn);
                     // The text anchor is the midpoint of the dimension line shifted horizontally
                     // by ST pixels. For example, inpt1 (100, 50), inpt2 (100, 150) and ST 8 give
                     // the anchor (108, 100). The text is left-aligned from there and centred

@@ -377,8 +377,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             ucbeVSSizeNo.Items.Clear();
             // Enumerable.Range(0, 23) yields the 23 values 0 through 22, so size number 0 is
             // selectable. The items are boxed ints, not strings.
-            foreach (int row in Enumerable.Range(0, 23))
-                ucbeVSSizeNo.Items.Add(row);
+            foreach (int sizeNo in Enumerable.Range(0, 23))
+                ucbeVSSizeNo.Items.Add(sizeNo);
 
             ubtnAvailableVS.Text = string.Empty;
 
@@ -445,37 +445,37 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             _ugAvailableVS.DisplayLayout.Override.SelectTypeRow = SelectType.Single;
             _ugAvailableVS.DisplayLayout.Override.SelectedCellAppearance.BackColor = Color.FromArgb(98, 159, 245);
 
-            UltraGridBand si = _ugAvailableVS.DisplayLayout.Bands[0];
+            UltraGridBand bandVS = _ugAvailableVS.DisplayLayout.Bands[0];
 
             // col++ gives each column its display position in call order, 0 through 9. Inserting a
             // call shifts every later column, and SeriesNo ends up last.
             int col = 0;
-            GridHelper.SetColumnProperties(si, _dtAvailableVS.Columns["Series"].ColumnName, col++, 48, 
+            GridHelper.SetColumnProperties(bandVS, _dtAvailableVS.Columns["Series"].ColumnName, col++, 48, 
                 "", false, Activation.Disabled, "", HAlign.Default);
-            GridHelper.SetColumnProperties(si, _dtAvailableVS.Columns["SizeNo"].ColumnName, col++, 48, 
+            GridHelper.SetColumnProperties(bandVS, _dtAvailableVS.Columns["SizeNo"].ColumnName, col++, 48, 
                 "", false, Activation.Disabled, "", HAlign.Right);
-            GridHelper.SetColumnProperties(si, _dtAvailableVS.Columns["SpringRate"].ColumnName, col++, 64, 
+            GridHelper.SetColumnProperties(bandVS, _dtAvailableVS.Columns["SpringRate"].ColumnName, col++, 64, 
                 "", false, Activation.Disabled, "", HAlign.Right);
-            GridHelper.SetColumnProperties(si, _dtAvailableVS.Columns["Variability"].ColumnName, col++, 48,
+            GridHelper.SetColumnProperties(bandVS, _dtAvailableVS.Columns["Variability"].ColumnName, col++, 48,
                 "", false, Activation.Disabled, "", HAlign.Right);
-            GridHelper.SetColumnProperties(si, _dtAvailableVS.Columns["HotLoad"].ColumnName, col++, 64,
+            GridHelper.SetColumnProperties(bandVS, _dtAvailableVS.Columns["HotLoad"].ColumnName, col++, 64,
                 "", false, Activation.Disabled, "", HAlign.Right);
-            GridHelper.SetColumnProperties(si, _dtAvailableVS.Columns["ColdLoad"].ColumnName, col++, 64,
+            GridHelper.SetColumnProperties(bandVS, _dtAvailableVS.Columns["ColdLoad"].ColumnName, col++, 64,
                 "", false, Activation.Disabled, "", HAlign.Right);
-            GridHelper.SetColumnProperties(si, _dtAvailableVS.Columns["HotSettingPos"].ColumnName, col++, 64,
+            GridHelper.SetColumnProperties(bandVS, _dtAvailableVS.Columns["HotSettingPos"].ColumnName, col++, 64,
                 "", false, Activation.Disabled, "", HAlign.Right);
-            GridHelper.SetColumnProperties(si, _dtAvailableVS.Columns["ColdSettingPos"].ColumnName, col++, 64,
+            GridHelper.SetColumnProperties(bandVS, _dtAvailableVS.Columns["ColdSettingPos"].ColumnName, col++, 64,
                 "", false, Activation.Disabled, "", HAlign.Right);
-            GridHelper.SetColumnProperties(si, _dtAvailableVS.Columns["LoadRange"].ColumnName, col++, 120,
+            GridHelper.SetColumnProperties(bandVS, _dtAvailableVS.Columns["LoadRange"].ColumnName, col++, 120,
                 "", false, Activation.Disabled, "", HAlign.Default);
-            GridHelper.SetColumnProperties(si, _dtAvailableVS.Columns["SeriesNo"].ColumnName, col++, 20,
+            GridHelper.SetColumnProperties(bandVS, _dtAvailableVS.Columns["SeriesNo"].ColumnName, col++, 20,
                 "", true, Activation.Disabled, "", HAlign.Default);
 
             // The second argument false means ascending. SeriesNo is added first, so it is the
             // primary key and SizeNo orders rows within each series. Swapping the two lines
             // changes the grouping.
-            si.SortedColumns.Add(_dtAvailableVS.Columns["SeriesNo"].ColumnName, false);
-            si.SortedColumns.Add(_dtAvailableVS.Columns["SizeNo"].ColumnName, false);
+            bandVS.SortedColumns.Add(_dtAvailableVS.Columns["SeriesNo"].ColumnName, false);
+            bandVS.SortedColumns.Add(_dtAvailableVS.Columns["SizeNo"].ColumnName, false);
 
             upccAvailableVS.PopupControl = _ugAvailableVS;
             // This is the initial popup size in pixels. The resize handle lets the user change it.
@@ -569,8 +569,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             ucbeCSSizeNo.Items.Clear();
             // Enumerable.Range(1, 110) yields 1 through 110. Unlike the VS size list, it does not
             // include 0.
-            foreach (int row in Enumerable.Range(1, 110))
-                ucbeCSSizeNo.Items.Add(row);
+            foreach (int sizeNo in Enumerable.Range(1, 110))
+                ucbeCSSizeNo.Items.Add(sizeNo);
 
             ubtnAvailableCS.Text = string.Empty;
 

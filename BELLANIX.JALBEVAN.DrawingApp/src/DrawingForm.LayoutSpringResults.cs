@@ -19,8 +19,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
     public partial class DrawingForm : Form, IUpdatableProjectSetting
     {
         /// <summary>
-        /// Lays out the variable-spring, constant-spring and snubber panels. Both size-number lists
-        /// hold 23 string values, "0" through "22", not integers, so lookups must use text.
+        /// Lays out the variable-spring, constant-spring and snubber panels. The size-number lists
+        /// get the strings "0" through "22" here; Initialize replaces them with numbers.
         /// </summary>
         private void InitializeComponentPart2()
         {

@@ -68,8 +68,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 
         /// <summary>
         /// After the list closes, all five columns are shown again, so a pair hidden for one
-        /// standard does not stay hidden when the next drop-down picks the other pair. Only the
-        /// dummy pipe size list gets this reset.
+        /// standard does not stay hidden when the next drop-down picks the other pair. The main
+        /// pipe size list has the same reset in ucbPipeSize_AfterCloseUp.
         /// </summary>
         private void ucbDummyPipeSize_AfterCloseUp(object sender, EventArgs e)
         {
@@ -240,9 +240,9 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 
             // The search runs again only when the collected inputs pass the check; otherwise the
             // result area is left empty.
-            var dicOutputs = CollectInputValues();
+            var dicInputValues = CollectInputValues();
 
-            if (CheckInputValues(dicOutputs, false, false))
+            if (CheckInputValues(dicInputValues, false, false))
             {
                 ubtnSearch.PerformClick();
             }
@@ -267,9 +267,9 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             // Do not perform Search for Inst Type: NOT APPLICABLE
             if (ucbeInstType.Value == null) { return; }
 
-            var dicOutputs = CollectInputValues();
+            var dicInputValues = CollectInputValues();
 
-            if (CheckInputValues(dicOutputs, false, false))
+            if (CheckInputValues(dicInputValues, false, false))
             {
                 ubtnSearch.PerformClick();
             }
@@ -277,8 +277,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 
         /// <summary>
         /// Results are cleared first so the previous installation type never leaves results
-        /// showing. With no type, or a code not found in the catalog, the image is cleared only in
-        /// the null case and the NotApplicable tab is selected.
+        /// showing. With no type, or a code not found in the catalog, the image is cleared and the
+        /// NotApplicable tab is selected.
         /// </summary>
         private void ucbeInstType_ValueChanged(object sender, EventArgs e)
         {

@@ -139,7 +139,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 uceSeries.Tag = true;
 
                 Dictionary<string, object> colInputValue = CollectInputValues();
-                if (!CheckInputValues(colInputValue, /*showErrorMessage*/ true, /*checkAll*/true))
+                if (!CheckInputValues(colInputValue, /*usingSpecifiedSize*/ true, /*showMessage*/true))
                     return;
 
                 ItemSelectionParameter parameter = CreateSelectionParameter(colInputValue, InstTypeCategory.VS);
@@ -162,11 +162,10 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                                                         strLoadUnit, strLengthUnit, strTempUnit, strItemWeightUnit, 
                                                         parameter);
 
-                // The best item found with availability checking goes straight into the result
-                // controls, and assignBOM true means the bill of materials is filled from it as
-                // well.
-                ItemSelectionResult selectionResult = manager.SelectBestItem(/*checkAvailable*/true);
-                UpdateResultControls(selectionResult, /*assignBOM*/true);
+                // The best item of the specified size goes straight into the result controls, and
+                // excludeSpecifiedSize true keeps the size combos as the user set them.
+                ItemSelectionResult selectionResult = manager.SelectBestItem(/*usingSpecifiedSize*/true);
+                UpdateResultControls(selectionResult, /*excludeSpecifiedSize*/true);
             }
             finally
             {
@@ -177,9 +176,9 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         private void ubtnAvailableVS_Click(object sender, EventArgs e)
         {
             Dictionary<string, object> colInputValue = CollectInputValues();
-            // Errors are not shown here, so a click with incomplete input returns and no popup
-            // opens.
-            if (!CheckInputValues(colInputValue, /*showErrorMessage*/ false, /*checkAll*/true))
+            // Inputs are checked without a specified size; on a failure a message is shown and no
+            // popup opens.
+            if (!CheckInputValues(colInputValue, /*usingSpecifiedSize*/ false, /*showMessage*/true))
                 return;
 
             ItemSelectionParameter parameter = CreateSelectionParameter(colInputValue, InstTypeCategory.VS);
@@ -282,17 +281,17 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         /// </summary>
         private void ucbeCSSizeNo_EditorButtonClick(object sender, EditorButtonEventArgs e)
         {
-            UltraComboEditor uceSeries = sender as UltraComboEditor;
-            if (uceSeries == null)
+            UltraComboEditor uceCSSizeNo = sender as UltraComboEditor;
+            if (uceCSSizeNo == null)
                 return;
             if (e.Button.Key == "Prev" || e.Button.Key == "Next")
             {
                 // The new index is limited to between 0 and Items.Count - 1, so the buttons stop
                 // at either end of the list and never wrap around.
                 if (e.Button.Key == "Prev")
-                    uceSeries.SelectedIndex = Math.Max(0, uceSeries.SelectedIndex - 1);
+                    uceCSSizeNo.SelectedIndex = Math.Max(0, uceCSSizeNo.SelectedIndex - 1);
                 else
-                    uceSeries.SelectedIndex = Math.Min(uceSeries.SelectedIndex + 1, (uceSeries.Items.Count - 1));
+                    uceCSSizeNo.SelectedIndex = Math.Min(uceCSSizeNo.SelectedIndex + 1, (uceCSSizeNo.Items.Count - 1));
             }
         }
 
@@ -317,7 +316,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 uceCSSizeNo.Tag = true;
 
                 Dictionary<string, object> colInputValue = CollectInputValues();
-                if (!CheckInputValues(colInputValue, /*showErrorMessage*/ true, /*checkAll*/true))
+                if (!CheckInputValues(colInputValue, /*usingSpecifiedSize*/ true, /*showMessage*/true))
                     return;
 
                 ItemSelectionParameter parameter = CreateSelectionParameter(colInputValue, InstTypeCategory.CS);
@@ -336,8 +335,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                                                         strLoadUnit, strLengthUnit, strTempUnit, strItemWeightUnit, 
                                                         parameter);
 
-                ItemSelectionResult selectionResult = manager.SelectBestItem(/*checkAvailable*/true);
-                UpdateResultControls(selectionResult, /*assignBOM*/true);
+                ItemSelectionResult selectionResult = manager.SelectBestItem(/*usingSpecifiedSize*/true);
+                UpdateResultControls(selectionResult, /*excludeSpecifiedSize*/true);
             }            
             finally
             {
@@ -366,7 +365,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 ucbTotTrvl.Tag = true;
 
                 Dictionary<string, object> colInputValue = CollectInputValues();
-                if (!CheckInputValues(colInputValue, /*showErrorMessage*/ true, /*checkAll*/true))
+                if (!CheckInputValues(colInputValue, /*usingSpecifiedSize*/ true, /*showMessage*/true))
                     return;
 
                 ItemSelectionParameter parameter = CreateSelectionParameter(colInputValue, InstTypeCategory.CS);
@@ -385,8 +384,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                                                         strLoadUnit, strLengthUnit, strTempUnit, strItemWeightUnit, 
                                                         parameter);
 
-                ItemSelectionResult selectionResult = manager.SelectBestItem(/*checkAvailable*/true);
-                UpdateResultControls(selectionResult, /*assignBOM*/true);
+                ItemSelectionResult selectionResult = manager.SelectBestItem(/*usingSpecifiedSize*/true);
+                UpdateResultControls(selectionResult, /*excludeSpecifiedSize*/true);
             }
             finally
             {
@@ -397,9 +396,9 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         private void ubtnAvailableCS_Click(object sender, EventArgs e)
         {
             Dictionary<string, object> colInputValue = CollectInputValues();
-            // Errors are not shown here, so a click with incomplete input returns and no popup
-            // opens.
-            if (!CheckInputValues(colInputValue, /*showErrorMessage*/ false, /*checkAll*/true))
+            // Inputs are checked without a specified size; on a failure a message is shown and no
+            // popup opens.
+            if (!CheckInputValues(colInputValue, /*usingSpecifiedSize*/ false, /*showMessage*/true))
                 return;
 
             ItemSelectionParameter parameter = CreateSelectionParameter(colInputValue, InstTypeCategory.CS);
