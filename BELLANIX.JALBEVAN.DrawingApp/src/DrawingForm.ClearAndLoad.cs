@@ -20,8 +20,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         #region Methods
 
         /// <summary>
-        /// Resets every input on the form to its blank or default state. Callers set _bLoading
-        /// before calling this, so the resets happen while the form is marked as loading.
+        /// Resets every input on the form to its blank or default state. The Load methods set
+        /// _bLoading before calling this; the Reset button calls it with _bLoading false.
         /// </summary>
         private void ClearAllData()
         {

@@ -431,8 +431,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
 		{
 			try {
 				// The four combo Tags are non-null only while the results are being cleared. The
-				// finally block sets them back to null even if a clear throws. This keeps
-				// GetDBInsertParameter from reading a leftover Tag instead of the combo's Value.
+				// finally block sets them back to null even if a clear throws. While a Tag is true
+				// the combo's ValueChanged handler returns at once, so clearing starts no selection.
 				ucbeVSSeries.Tag = true;
 				ucbeVSSizeNo.Tag = true;
 				ucbCSTotalTravel.Tag = true;

@@ -115,8 +115,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         /// </summary>
         private DrawingForm _source = null;
         /// <summary>
-        /// These data rows and tables start null and are not filled by the constructor. Code that
-        /// reads them must not assume they are populated.
+        /// These data rows and tables start null; Initialize, which the constructor calls, fills
+        /// them.
         /// </summary>
         private ProjectDataSet.ProjectRow _projectRow = null;
         private ProjectDataSet.BOMDataTable _dtBOM = null;
@@ -144,8 +144,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         // 변경된 format 내용을 Drawing Form Instance 생성 시 읽지 않고 유지하는 방법으로 읽을 경우 사용하려고 생각해 두었던 Member -----
         private string _strLoadFormat;
         /// <summary>
-        /// Like the load format above, none of these format strings is assigned by the constructor.
-        /// They stay null unless set elsewhere.
+        /// Like the load format above, these format strings are set by Initialize_UnitFormat and
+        /// again when a unit changes.
         /// </summary>
         private string _strLengthFormat;
         private string _strMovementFormat;
@@ -175,8 +175,8 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         private TableLayoutPanel tlpnlMain;
         private TableLayoutPanel tlpnlTopMenu;
         /// <summary>
-        /// These top menu buttons are created in InitializeComponent and are not touched by the
-        /// constructor.
+        /// These top menu buttons are created in InitializeComponent; Initialize attaches their
+        /// handlers.
         /// </summary>
         private UltraButton ubtnReset;
         private UltraButton ubtnSave;
