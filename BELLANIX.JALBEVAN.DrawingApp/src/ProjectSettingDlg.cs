@@ -607,7 +607,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         /// </summary>
         private void ucbeEastWestDirection_BeforeDropDown(object sender, CancelEventArgs e)
         {
-            HashSet<string> someSet = new HashSet<string>((this.ucbeUpDownDirection.Value == null ? string.Empty : this.ucbeUpDownDirection.Value.ToString()).Split('/'));
+            HashSet<string> someSet = new HashSet<string>(Convert.ToString(this.ucbeUpDownDirection.Value).Split('/'));
             List<Infragistics.Win.ValueListItem> valueToRemove = new List<Infragistics.Win.ValueListItem>();
             foreach (Infragistics.Win.ValueListItem item in this.ucbeEastWestDirection.Items)
             {
@@ -657,7 +657,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         /// </summary>
         private void ucbeNorthSouthDirection_BeforeDropDown(object sender, CancelEventArgs e)
         {
-            HashSet<string> someSet = new HashSet<string>((this.ucbeEastWestDirection.Value == null ? string.Empty : this.ucbeEastWestDirection.Value.ToString()).Split('/'));
+            HashSet<string> someSet = new HashSet<string>(Convert.ToString(this.ucbeEastWestDirection.Value).Split('/'));
             List<Infragistics.Win.ValueListItem> valueToRemove = new List<Infragistics.Win.ValueListItem>();
             foreach (Infragistics.Win.ValueListItem item in this.ucbeNorthSouthDirection.Items)
             {
@@ -706,7 +706,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
         /// </summary>
         private void ucbeUpDownDirection_BeforeDropDown(object sender, CancelEventArgs e)
         {
-            HashSet<string> someSet = new HashSet<string>((this.ucbeNorthSouthDirection.Value == null ? string.Empty : this.ucbeNorthSouthDirection.Value.ToString()).Split('/'));
+            HashSet<string> someSet = new HashSet<string>(Convert.ToString(this.ucbeNorthSouthDirection.Value).Split('/'));
             List<Infragistics.Win.ValueListItem> valueToRemove = new List<Infragistics.Win.ValueListItem>();
             foreach (Infragistics.Win.ValueListItem item in this.ucbeUpDownDirection.Items)
             {
@@ -765,7 +765,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             }
 
             string strEastWest = this.ucbeEastWestDirection.Value.ToString();
-            string strUpDown = this.ucbeUpDownDirection.Value == null ? string.Empty : this.ucbeUpDownDirection.Value.ToString();
+            string strUpDown = Convert.ToString(this.ucbeUpDownDirection.Value);
 
             if (!String.IsNullOrEmpty(strEastWest))
             {
@@ -789,7 +789,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             }
 
             string strUpDown = this.ucbeUpDownDirection.Value.ToString();
-            string strNorthSouth = this.ucbeNorthSouthDirection.Value == null ? string.Empty : this.ucbeNorthSouthDirection.Value.ToString();
+            string strNorthSouth = Convert.ToString(this.ucbeNorthSouthDirection.Value);
 
             if (!String.IsNullOrEmpty(strUpDown))
             {
@@ -813,7 +813,7 @@ namespace BELLANIX.JALBEVAN.DrawingApp
             }
 
             string strNorthSouth = this.ucbeNorthSouthDirection.Value.ToString();
-            string strEastWest = this.ucbeEastWestDirection.Value == null ? string.Empty : this.ucbeEastWestDirection.Value.ToString();
+            string strEastWest = Convert.ToString(this.ucbeEastWestDirection.Value);
 
             if (!String.IsNullOrEmpty(strNorthSouth))
             {
