@@ -716,44 +716,39 @@ namespace BELLANIX.JALBEVAN.DrawingApp
                 {
                     decimal? permissibleAngle;
                     decimal? angle;
-                    decimal? limit;
                     permissibleAngle = this._projectRow.PermissibleAngleAccessor;
                     // Computed offsets need a permissible angle and at least one direction with an
                     // offset angle.
                     if (permissibleAngle.HasValue && ((((this._gvOffsetAngle.S.HasValue || this._gvOffsetAngle.N.HasValue) || this._gvOffsetAngle.W.HasValue) || this._gvOffsetAngle.E.HasValue)))
                     {
                         angle = this._gvOffsetAngle.S;
-                        limit = this._projectRow.PermissibleAngleAccessor;
                         string southText = string.Empty;
                         // A direction is printed only when its angle is strictly greater than the
                         // permissible angle. A missing value on either side skips that direction,
                         // since GetValueOrDefault alone would compare it as zero.
-                        if ((angle.GetValueOrDefault() > limit.GetValueOrDefault()) && (angle.HasValue && limit.HasValue))
+                        if ((angle.GetValueOrDefault() > permissibleAngle.GetValueOrDefault()) && (angle.HasValue && permissibleAngle.HasValue))
                         {
                             // The distance is printed, not the angle that triggered it.
                             southText = string.Format("SOUTH : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.S, this._strMovementFormat));
                             str = str + southText;
                         }
                         angle = this._gvOffsetAngle.N;
-                        limit = this._projectRow.PermissibleAngleAccessor;
                         string northText = string.Empty;
-                        if ((angle.GetValueOrDefault() > limit.GetValueOrDefault()) && (angle.HasValue && limit.HasValue))
+                        if ((angle.GetValueOrDefault() > permissibleAngle.GetValueOrDefault()) && (angle.HasValue && permissibleAngle.HasValue))
                         {
                             northText = string.Format("NORTH : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.N, this._strMovementFormat));
                             str = str + northText;
                         }
                         angle = this._gvOffsetAngle.W;
-                        limit = this._projectRow.PermissibleAngleAccessor;
                         string westText = string.Empty;
-                        if ((angle.GetValueOrDefault() > limit.GetValueOrDefault()) && (angle.HasValue && limit.HasValue))
+                        if ((angle.GetValueOrDefault() > permissibleAngle.GetValueOrDefault()) && (angle.HasValue && permissibleAngle.HasValue))
                         {
                             westText = string.Format("WEST : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.W, this._strMovementFormat));
                             str = str + westText;
                         }
                         angle = this._gvOffsetAngle.E;
-                        limit = this._projectRow.PermissibleAngleAccessor;
                         string eastText = string.Empty;
-                        if ((angle.GetValueOrDefault() > limit.GetValueOrDefault()) && (angle.HasValue && limit.HasValue))
+                        if ((angle.GetValueOrDefault() > permissibleAngle.GetValueOrDefault()) && (angle.HasValue && permissibleAngle.HasValue))
                         {
                             eastText = string.Format("EAST : {0} ", BELLANIX.JALBEVAN.Common.Value.Format(this._gvOffsetDist.E, this._strMovementFormat));
                             str = str + eastText;
